@@ -1,0 +1,84 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace rpc
+{
+    [Serializable, ProtoContract(Name = @"PBChangeSignMessage")]
+    public class PBChangeSignMessage : IExtensible
+    {
+        private PBRequest _request = null;
+        [DefaultValue(null)]
+        [ProtoMember(1, IsRequired = false, Name = @"request", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public PBRequest request
+        {
+            get { return _request; }
+            set { _request = value; }
+        }
+        private PBCommonRequest _commonRequest = null;
+        [DefaultValue(null)]
+        [ProtoMember(2, IsRequired = false, Name = @"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public PBCommonRequest commonRequest
+        {
+            get { return _commonRequest; }
+            set { _commonRequest = value; }
+        }
+        private PBResponse _response = null;
+        [DefaultValue(null)]
+        [ProtoMember(3, IsRequired = false, Name = @"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public PBResponse response
+        {
+            get { return _response; }
+            set { _response = value; }
+        }
+        private PBCommonResponse _commonResponse = null;
+        [DefaultValue(null)]
+        [ProtoMember(4, IsRequired = false, Name = @"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public PBCommonResponse commonResponse
+        {
+            get { return _commonResponse; }
+            set { _commonResponse = value; }
+        }
+
+        #region IExtensible
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        #endregion
+
+        [Serializable, ProtoContract(Name = @"PBRequest")]
+        public class PBRequest : IExtensible
+        {
+            
+            private string _sign;
+            [ProtoMember(1, IsRequired = true, Name = @"sign", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            public string sign
+            {
+                get { return _sign; }
+                set { _sign = value; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+              => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+            #endregion
+
+        }
+
+        [Serializable, ProtoContract(Name = @"PBResponse")]
+        public class PBResponse : IExtensible
+        {
+      
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+              => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+            #endregion
+
+        }
+
+    }
+	
+}

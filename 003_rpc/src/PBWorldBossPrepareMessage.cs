@@ -1,0 +1,145 @@
+using System;
+using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace rpc
+{
+    [global::ProtoBuf.ProtoContract(Name = @"PBWorldBossPrepareMessage")]
+    [Serializable]
+    public class PBWorldBossPrepareMessage : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+
+        private PBRequest _request = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"request", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public PBRequest request
+        {
+            get { return _request; }
+            set { _request = value; }
+        }
+
+        private PBCommonRequest _commonRequest = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public PBCommonRequest commonRequest
+        {
+            get { return _commonRequest; }
+            set { _commonRequest = value; }
+        }
+
+        private PBResponse _response = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public PBResponse response
+        {
+            get { return _response; }
+            set { _response = value; }
+        }
+
+        private PBCommonResponse _commonResponse = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public PBCommonResponse commonResponse
+        {
+            get { return _commonResponse; }
+            set { _commonResponse = value; }
+        }
+
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [global::ProtoBuf.ProtoContract(Name = @"PBRequest")]
+        [Serializable]
+        public class PBRequest : global::ProtoBuf.IExtensible
+        {
+
+            private int? _gid;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"gid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            public int gid
+            {
+                get { return _gid.GetValueOrDefault(0); }
+                set { _gid = value; }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            [global::System.Xml.Serialization.XmlIgnore]
+            public bool gidSpecified
+            {
+                get { return _gid != null; }
+                set
+                {
+                    if (value == (_gid == null))
+                        _gid = value ? this.gid : (int?)null;
+                }
+            }
+
+            private bool ShouldSerializegid()
+            {
+                return gidSpecified;
+            }
+
+            private void Resetgid()
+            {
+                gidSpecified = false;
+            }
+            
+            private IExtension extensionObject;
+
+            IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        }
+
+        [global::ProtoBuf.ProtoContract(Name = @"PBResponse")]
+        [Serializable]
+        public class PBResponse : global::ProtoBuf.IExtensible
+        {
+
+            private int? _type;
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            public int type
+            {
+                get { return _type.GetValueOrDefault(0); }
+                set { _type= value; }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            [global::System.Xml.Serialization.XmlIgnore]
+            public bool typeSpecified
+            {
+                get { return _type != null; }
+                set
+                {
+                    if (value == (_type == null))
+                        _type = value ? this.type : (int?)null;
+                }
+            }
+
+            private bool ShouldSerializetype()
+            {
+                return typeSpecified;
+            }
+
+            private void Resettype()
+            {
+                typeSpecified = false;
+            }
+
+            private VALRORIO.Data.PlaybackData _playback = null;
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"playback", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public VALRORIO.Data.PlaybackData playback
+            {
+                get { return _playback; }
+                set { _playback = value; }
+            }
+                
+            private IExtension extensionObject;
+
+            IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        }
+    }
+    
+}
