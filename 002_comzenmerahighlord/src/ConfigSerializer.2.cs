@@ -369,55 +369,55 @@ namespace com.zenmera.highlord
             if (a.vipLevelSpecified)
             {
                 int num = a.vipLevel;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num, b);
             }
             if (a.diamondCountSpecified)
             {
                 int num2 = a.diamondCount;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num2, b);
             }
             if (a.goldenTouchCountSpecified)
             {
                 int num3 = a.goldenTouchCount;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num3, b);
             }
             if (a.drumstickCountSpecified)
             {
                 int num4 = a.drumstickCount;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num4, b);
             }
             if (a.rumCountSpecified)
             {
                 int num5 = a.rumCount;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num5, b);
             }
             if (a.mysteryShopCountSpecified)
             {
                 int num6 = a.mysteryShopCount;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num6, b);
             }
             if (a.goldBoxCountSpecified)
             {
                 int num7 = a.goldBoxCount;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num7, b);
             }
             if (a.copperBoxCountSpecified)
             {
                 int num8 = a.copperBoxCount;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num8, b);
             }
             if (a.airshipBattleCountSpecified)
             {
                 int num9 = a.airshipBattleCount;
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num9, b);
             }
             if (a.giftBagNameSpecified)
@@ -441,7 +441,7 @@ namespace com.zenmera.highlord
             if (a.giftBagPriceSpecified)
             {
                 int num10 = a.giftBagPrice;
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num10, b);
             }
             List<PBConfReward> giftRewards = a.giftRewards;
@@ -469,67 +469,67 @@ namespace com.zenmera.highlord
             if (a.canSweepRepeatedlySpecified)
             {
                 bool flag = a.canSweepRepeatedly;
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(flag, b);
             }
             if (a.attackScrollCountSpecified)
             {
                 int num11 = a.attackScrollCount;
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num11, b);
             }
             if (a.xpCheeseCountSpecified)
             {
                 int num12 = a.xpCheeseCount;
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num12, b);
             }
             if (a.autoSkillSpecified)
             {
                 bool flag2 = a.autoSkill;
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(flag2, b);
             }
             if (a.isOpenMysterySummonSpecified)
             {
                 bool flag3 = a.isOpenMysterySummon;
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(flag3, b);
             }
             if (a.masteryItemCountSpecified)
             {
                 int num13 = a.masteryItemCount;
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num13, b);
             }
             if (a.elitInstanceCountSpecified)
             {
                 int num14 = a.elitInstanceCount;
-                ProtoWriter.WriteFieldHeader(23, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num14, b);
             }
             if (a.activityOneCostSpecified)
             {
                 int num15 = a.activityOneCost;
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num15, b);
             }
             if (a.activityTwoCostSpecified)
             {
                 int num16 = a.activityTwoCost;
-                ProtoWriter.WriteFieldHeader(25, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num16, b);
             }
             if (a.activityThreeCostSpecified)
             {
                 int num17 = a.activityThreeCost;
-                ProtoWriter.WriteFieldHeader(26, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num17, b);
             }
             if (a.towerBattleCostSpecified)
             {
                 int num18 = a.towerBattleCost;
-                ProtoWriter.WriteFieldHeader(27, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(27, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num18, b);
             }
             if (a.vipRewardIconSpecified)
@@ -544,13 +544,13 @@ namespace com.zenmera.highlord
             if (a.giftBagHighPriceSpecified)
             {
                 int num19 = a.giftBagHighPrice;
-                ProtoWriter.WriteFieldHeader(29, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(29, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num19, b);
             }
             if (a.eliteRaidExtraSpecified)
             {
                 int num20 = a.eliteRaidExtra;
-                ProtoWriter.WriteFieldHeader(30, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num20, b);
             }
             ProtoWriter.AppendExtensionData(a, b);
@@ -1027,7 +1027,7 @@ namespace com.zenmera.highlord
 
         public static void Write(PBWarriorCategory a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (a == PBWarriorCategory.WARRIOR_NONE)
             {
                 ProtoWriter.WriteInt32(0, b);

@@ -11,7 +11,7 @@ namespace rpc {
     public PBChargeSetInviteCodeMessage()
     {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChargeSetInviteCodeMessage.PBRequest))]
     public PBChargeSetInviteCodeMessage.PBRequest request
     {
@@ -19,7 +19,7 @@ namespace rpc {
       set { _request = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonRequest))]
     public PBCommonRequest commonRequest
     {
@@ -27,7 +27,7 @@ namespace rpc {
       set { _commonRequest = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChargeSetInviteCodeMessage.PBResponse))]
     public PBChargeSetInviteCodeMessage.PBResponse response
     {
@@ -35,7 +35,7 @@ namespace rpc {
       set { _response = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonResponse))]
     public PBCommonResponse commonResponse
     {
@@ -51,7 +51,7 @@ namespace rpc {
     public class PBRequest : global::ProtoBuf.IExtensible
     {
       private int? _activityId;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int activityId
       {
         get { return _activityId == null ? default(int) : _activityId.Value; }
@@ -67,7 +67,7 @@ namespace rpc {
       private bool ShouldSerializeactivityId() { return activityIdSpecified; }
       private void ResetactivityId() { activityIdSpecified = false; }
 
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inviteCode", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inviteCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
       public string inviteCode
       {
@@ -114,7 +114,7 @@ namespace rpc {
     public PBChargeGetSelfInviteCodeMessage()
     {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChargeGetSelfInviteCodeMessage.PBRequest))]
     public PBChargeGetSelfInviteCodeMessage.PBRequest request
     {
@@ -122,7 +122,7 @@ namespace rpc {
       set { _request = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonRequest))]
     public PBCommonRequest commonRequest
     {
@@ -130,7 +130,7 @@ namespace rpc {
       set { _commonRequest = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChargeGetSelfInviteCodeMessage.PBResponse))]
     public PBChargeGetSelfInviteCodeMessage.PBResponse response
     {
@@ -138,7 +138,7 @@ namespace rpc {
       set { _response = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonResponse))]
     public PBCommonResponse commonResponse
     {
@@ -154,7 +154,7 @@ namespace rpc {
     public class PBRequest : global::ProtoBuf.IExtensible
     {
       private int? _activityId;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int activityId
       {
         get { return _activityId == null ? default(int) : _activityId.Value; }
@@ -180,7 +180,7 @@ namespace rpc {
     public class PBResponse : global::ProtoBuf.IExtensible
     {
       private string _inviteCode;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inviteCode", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inviteCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
       public string inviteCode
       {
@@ -216,7 +216,7 @@ namespace rpc {
     public PBChargeGetRewardMessage()
     {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChargeGetRewardMessage.PBRequest))]
     public PBChargeGetRewardMessage.PBRequest request
     {
@@ -224,7 +224,7 @@ namespace rpc {
       set { _request = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonRequest))]
     public PBCommonRequest commonRequest
     {
@@ -232,7 +232,7 @@ namespace rpc {
       set { _commonRequest = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChargeGetRewardMessage.PBResponse))]
     public PBChargeGetRewardMessage.PBResponse response
     {
@@ -240,7 +240,7 @@ namespace rpc {
       set { _response = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonResponse))]
     public PBCommonResponse commonResponse
     {
@@ -256,7 +256,7 @@ namespace rpc {
     public class PBRequest : global::ProtoBuf.IExtensible
     {
       private int? _activityId;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int activityId
       {
         get { return _activityId == null ? default(int) : _activityId.Value; }
@@ -273,7 +273,7 @@ namespace rpc {
       private void ResetactivityId() { activityIdSpecified = false; }
 
       private int? _subType;
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int subType
       {
         get { return _subType == null ? default(int) : _subType.Value; }
@@ -289,7 +289,7 @@ namespace rpc {
       private bool ShouldSerializesubType() { return subTypeSpecified; }
       private void ResetsubType() { subTypeSpecified = false; }
 
-      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"elnolinToken", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"elnolinToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
       public string elnolinToken
       {
@@ -306,7 +306,7 @@ namespace rpc {
       private bool ShouldSerializetaiqiToken() { return elnolinTokenSpecified; }
       private void ResettaiqiToken() { elnolinTokenSpecified = false; }
 
-      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"elnolinChannelId", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"elnolinChannelId", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
       public string elnolinChannelId
       {
@@ -354,7 +354,7 @@ namespace rpc {
     public PBChatBuyColdDownMessage()
     {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChatBuyColdDownMessage.PBRequest))]
     public PBChatBuyColdDownMessage.PBRequest request
     {
@@ -362,7 +362,7 @@ namespace rpc {
       set { _request = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commonRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonRequest))]
     public PBCommonRequest commonRequest
     {
@@ -370,7 +370,7 @@ namespace rpc {
       set { _commonRequest = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBChatBuyColdDownMessage.PBResponse))]
     public PBChatBuyColdDownMessage.PBResponse response
     {
@@ -378,7 +378,7 @@ namespace rpc {
       set { _response = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default, IsStrict=false)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"commonResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(PBCommonResponse))]
     public PBCommonResponse commonResponse
     {
@@ -394,7 +394,7 @@ namespace rpc {
     public class PBRequest : global::ProtoBuf.IExtensible
     {
       private long? _uid;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsStrict=false)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public long uid
       {
         get { return _uid == null ? default(long) : _uid.Value; }

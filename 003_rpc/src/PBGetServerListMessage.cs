@@ -267,23 +267,23 @@ namespace rpc
         public class PBResponse : global::ProtoBuf.IExtensible
         {
             
-            private readonly global::System.Collections.Generic.List<global::rpc.view.PBViewServer> _servers = new global::System.Collections.Generic.List<global::rpc.view.PBViewServer>();
-            private readonly global::System.Collections.Generic.List<global::rpc.view.PBViewUserServerInfo> _userServers = new global::System.Collections.Generic.List<global::rpc.view.PBViewUserServerInfo>();
+            private readonly global::System.Collections.Generic.List<global::view.PBViewServer> _servers = new global::System.Collections.Generic.List<global::view.PBViewServer>();
+            private readonly global::System.Collections.Generic.List<global::view.PBViewUserServerInfo> _userServers = new global::System.Collections.Generic.List<global::view.PBViewUserServerInfo>();
             private int? _lastServerIdInt;
             private int? _suggestServerIdInt;
-            private rpc.view.PBViewUserAccount _account = null;
+            private view.PBViewUserAccount _account = null;
             private string _ssoToken;
             private readonly global::System.Collections.Generic.List<int> _lastServerIds = new System.Collections.Generic.List<int>();
             private string _ppacNotice;
             private string _copyrightNotice;
             [ProtoBuf.ProtoMember(4, Name="servers", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public global::System.Collections.Generic.List<rpc.view.PBViewServer> servers
+            public global::System.Collections.Generic.List<view.PBViewServer> servers
             {
                 get { return _servers; }
             }
             
             [ProtoBuf.ProtoMember(5, Name="userServers", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public global::System.Collections.Generic.List<rpc.view.PBViewUserServerInfo> userServers
+            public global::System.Collections.Generic.List<view.PBViewUserServerInfo> userServers
             {
                 get { return _userServers; }
             }
@@ -322,7 +322,7 @@ namespace rpc
             
             [ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"account", DataFormat = global::ProtoBuf.DataFormat.Default)]
             [global::System.ComponentModel.DefaultValue(null)]
-            public rpc.view.PBViewUserAccount account
+            public view.PBViewUserAccount account
             {
                 get { return _account; }
                 set { _account = value; }

@@ -1,5 +1,5 @@
 using ProtoBuf;
-using rpc.view;
+using view;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

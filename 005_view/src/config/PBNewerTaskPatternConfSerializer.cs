@@ -1,19 +1,19 @@
 namespace config {
   public class PBNewerTaskPatternConfSerializer {
     public static void Write(PBNewerTaskPatternConf instance, global::ProtoBuf.ProtoWriter dest) {
-      if (instance.GetType() != typeof(PBNewerTaskPatternConf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBNewerTaskPatternConf), instance.GetType());
+      if (instance.GetType() != typeof(PBNewerTaskPatternConf)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 
 
       if (instance.daySpecified) {
         int __val = instance.day;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
 
       if (instance.tabSpecified) {
         int __val = instance.tab;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
@@ -30,7 +30,7 @@ namespace config {
       if (instance.gidList != null) {
         var _x = (global::System.Collections.Generic.List<int>)instance.gidList;
         foreach (int __item in _x) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32((int)__item, dest);
         }
       }
@@ -73,7 +73,7 @@ namespace config {
               } while (source.TryReadFieldHeader(fieldNumber));
             } else {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                 _v5.Add((int)source.ReadInt32());
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }

@@ -11,7 +11,7 @@ namespace userconfigs
         public static void Write(global::userconfigs.PBActivityConf instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (!ReferenceEquals(instance.GetType(), typeof(global::userconfigs.PBActivityConf)))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::userconfigs.PBActivityConf), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             if(instance.idSpecified)
             {
                 int val  = (int) instance.id;
@@ -584,7 +584,7 @@ namespace userconfigs
         public static void Write(global::userconfigs.PBActivityConf.PBEntry instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (!ReferenceEquals(instance.GetType(), typeof(global::userconfigs.PBActivityConf.PBEntry)))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::userconfigs.PBActivityConf.PBEntry), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             if(instance.keySpecified)
             {
                 string val  = (string) instance.key;

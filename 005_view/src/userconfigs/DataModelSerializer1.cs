@@ -203,7 +203,7 @@ namespace userconfigs
         {
             if (instance.GetType() != typeof(PBMysterySummonConf))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBMysterySummonConf), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             global::view.PBViewReward weekly = instance.weeklyReward;
             if (weekly != null)
@@ -299,7 +299,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBAllianceWarStatus))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBAllianceWarStatus), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.allianceIdSpecified)
             {
@@ -455,7 +455,7 @@ namespace view
         {
             if (instance.GetType() != typeof(PBBattleResultMessage))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBBattleResultMessage), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             bool leftWin = instance.leftWin;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

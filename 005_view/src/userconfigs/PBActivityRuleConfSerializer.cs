@@ -3,20 +3,20 @@ namespace userconfigs {
   public class PBActivityRuleConfSerializer {
     public static void Write(PBActivityRuleConf obj, ProtoBuf.ProtoWriter writer) {
       if ((object) obj.GetType() != (object) typeof (PBActivityRuleConf))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBActivityRuleConf), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       if (obj.idSpecified) {
         long num = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       }
       if (obj.activityIdSpecified) {
         int num = obj.activityId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       if (obj.giftPackageGidSpecified) {
         int num = obj.giftPackageGid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       if (obj.value1Specified) {

@@ -3,7 +3,7 @@ namespace userconfigs {
   public class PBActivityRuleExtraConfSerializer {
     public static void Write(PBActivityRuleExtraConf obj, ProtoBuf.ProtoWriter writer) {
       if ((object) obj.GetType() != (object) typeof (PBActivityRuleExtraConf))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBActivityRuleExtraConf), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       System.Collections.Generic.List<PBActivityConf.PBEntry> pbEntryList1 = obj.l10nTitle;
       if (pbEntryList1 != null)
       {

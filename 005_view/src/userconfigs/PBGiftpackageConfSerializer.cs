@@ -3,10 +3,10 @@ namespace userconfigs {
   public class PBGiftpackageConfSerializer {
     public static void Write(PBGiftpackageConf obj, ProtoBuf.ProtoWriter writer) {
       if ((object) obj.GetType() != (object) typeof (PBGiftpackageConf))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBGiftpackageConf), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       if (obj.gidSpecified) {
         int num = obj.gid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       System.Collections.Generic.List<view.PBViewReward> pbViewRewardList = obj.rewards;
@@ -29,12 +29,12 @@ namespace userconfigs {
       }
       if (obj.levelSpecified) {
         int num = obj.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       if (obj.typeSpecified) {
         int num = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       System.Collections.Generic.List<PBActivityConf.PBEntry> pbEntryList = obj.l10nName;

@@ -3,20 +3,20 @@ namespace userconfigs {
   public class PBMailConfSerializer {
     public static void Write(PBMailConf obj, ProtoBuf.ProtoWriter writer) {
       if ((object) obj.GetType() != (object) typeof (PBMailConf))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBMailConf), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       if (obj.idSpecified) {
         long num = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       }
       if (obj.endTimeSpecified) {
         long num = obj.endTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       }
       if (obj.beginTimeSpecified) {
         long num = obj.beginTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       }
       System.Collections.Generic.List<view.PBViewReward> pbViewRewardList = obj.rewards;
@@ -32,7 +32,7 @@ namespace userconfigs {
       }
       if (obj.popSpecified) {
         bool flag = obj.pop;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
       }
       System.Collections.Generic.List<PBMailLanguageConf> pbMailLanguageConfList = obj.languageConf;

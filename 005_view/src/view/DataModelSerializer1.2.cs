@@ -11,48 +11,48 @@ namespace view
         {
             if (artifact.GetType() != typeof (PBViewHeroArtifact))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBViewHeroArtifact), artifact.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + artifact.GetType().FullName);
             }
             if (artifact.idSpecified)
             {
                 var id = artifact.id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(id, writer);
             }
             if (artifact.userIdSpecified)
             {
                 var userId = artifact.userId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(userId, writer);
             }
             if (artifact.gidSpecified)
             {
                 var gid = artifact.gid;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gid, writer);
             }
             if (artifact.levelSpecified)
             {
                 var level = artifact.level;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
             if (artifact.xpSpecified)
             {
                 var xp = artifact.xp;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(xp, writer);
             }
             if (artifact.heroIdSpecified)
             {
                 var heroId = artifact.heroId;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(heroId, writer);
             }
             if (artifact.starLevelSpecified)
             {
                 var starLevel = artifact.starLevel;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(starLevel, writer);
             }
 
@@ -63,7 +63,7 @@ namespace view
                 values = starAttribute;
                 foreach (var value in values)
                 {
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -74,7 +74,7 @@ namespace view
                 values = batStarAttribute;
                 foreach (var value in values)
                 {
-                    ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -223,7 +223,7 @@ namespace view
                         var token = ProtoReader.StartSubItem(reader);
                         while (true)
                         {
-                            if (!ProtoReader.HasSubValue(WireType.Varint, reader))
+                            if (!ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 break;
                             }
@@ -265,7 +265,7 @@ namespace view
                         var token = ProtoReader.StartSubItem(reader);
                         while (true)
                         {
-                            if (!ProtoReader.HasSubValue(WireType.Varint, reader))
+                            if (!ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 break;
                             }
@@ -306,55 +306,55 @@ namespace view
         {
             if (hero.GetType() != typeof (PBViewHeroSimple))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBViewHeroSimple), hero.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + hero.GetType().FullName);
             }
 
             if (hero.gidSpecified)
             {
                 var gid = hero.gid;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gid, writer);
             }
 
             if (hero.userIdSpecified)
             {
                 var userId = hero.userId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(userId, writer);
             }
 
             if (hero.levelSpecified)
             {
                 var level = hero.level;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
 
             if (hero.upgradeSpecified)
             {
                 var upgrade = hero.upgrade;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(upgrade, writer);
             }
 
             if (hero.starSpecified)
             {
                 var star = hero.star;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star, writer);
             }
 
             if (hero.masteryLevelSpecified)
             {
                 var masteryLevel = hero.masteryLevel;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(masteryLevel, writer);
             }
 
             if (hero.soldierLevelSpecified)
             {
                 var soldierLevel = hero.soldierLevel;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(soldierLevel, writer);
             }
 
@@ -499,7 +499,7 @@ namespace view
         {
             if (host.GetType() != typeof (PBViewHost))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBViewHost), host.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + host.GetType().FullName);
             }
 
             if (host.idSpecified)
@@ -525,7 +525,7 @@ namespace view
             if (host.validSpecified)
             {
                 var valid = host.valid;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(valid, writer);
             }
 
@@ -683,7 +683,7 @@ namespace view
         {
             if (instance.GetType() != typeof (PBViewInstance))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBViewInstance), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
 
             var historyNew = instance.historyNew;
@@ -693,7 +693,7 @@ namespace view
                 values = historyNew;
                 foreach (var value in values)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -704,7 +704,7 @@ namespace view
                 values = history;
                 foreach (var value in values)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -712,21 +712,21 @@ namespace view
             if (instance.lastLevelIdSpecified)
             {
                 var lastLevelId = instance.lastLevelId;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(lastLevelId, writer);
             }
 
             if (instance.lastFinishedSpecified)
             {
                 var lastFinished = instance.lastFinished;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(lastFinished, writer);
             }
 
             if (instance.hasStarDataSpecified)
             {
                 var hasStarData = instance.hasStarData;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(hasStarData, writer);
             }
 
@@ -736,7 +736,7 @@ namespace view
                 values = starData;
                 foreach (var value in values)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -744,21 +744,21 @@ namespace view
             if (instance.sweepCoolDownSpecified)
             {
                 var sweepCoolDown = instance.sweepCoolDown;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(sweepCoolDown, writer);
             }
 
             if (instance.lastEliteLevelIdSpecified)
             {
                 var lastEliteLevelId = instance.lastEliteLevelId;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(lastEliteLevelId, writer);
             }
 
             if (instance.lastEliteFinishedSpecified)
             {
                 var lastEliteFinished = instance.lastEliteFinished;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(lastEliteFinished, writer);
             }
 
@@ -800,7 +800,7 @@ namespace view
                         var token = ProtoReader.StartSubItem(reader);
                         while (true)
                         {
-                            if (!ProtoReader.HasSubValue(WireType.Varint, reader))
+                            if (!ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 break;
                             }
@@ -842,7 +842,7 @@ namespace view
                         var token = ProtoReader.StartSubItem(reader);
                         while (true)
                         {
-                            if (!ProtoReader.HasSubValue(WireType.Varint, reader))
+                            if (!ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 break;
                             }
@@ -930,7 +930,7 @@ namespace view
                         var token = ProtoReader.StartSubItem(reader);
                         while (true)
                         {
-                            if (!ProtoReader.HasSubValue(WireType.Varint, reader))
+                            if (!ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 break;
                             }
@@ -1016,34 +1016,34 @@ namespace view
         {
             if (item.GetType() != typeof (PBViewItem))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof (PBViewItem), item.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + item.GetType().FullName);
             }
 
             if (item.idSpecified)
             {
                 var id = item.id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(id, writer);
             }
 
             if (item.gidSpecified)
             {
                 var gid = item.gid;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gid, writer);
             }
 
             if (item.userIdSpecified)
             {
                 var userId = item.userId;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(userId, writer);
             }
 
             if (item.countSpecified)
             {
                 var count = item.count;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(count, writer);
             }
 
@@ -1060,28 +1060,28 @@ namespace view
             if (item.activeSpecified)
             {
                 var active = item.active;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(active, writer);
             }
 
             if (item.endTimeSpecified)
             {
                 var endTime = item.endTime;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(endTime, writer);
             }
 
             if (item.leftTimeSpecified)
             {
                 var leftTime = item.leftTime;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(leftTime, writer);
             }
 
             if (item.orderSpecified)
             {
                 var order = item.order;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(order, writer);
             }
 

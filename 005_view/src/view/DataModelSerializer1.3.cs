@@ -11,12 +11,12 @@ namespace view
 		{
 			if (obj.GetType() != typeof(PBViewUserAccount))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserAccount), obj.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
 			}
 			if (obj.idSpecified)
 			{
 				long id = obj.id;
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(id, writer);
 			}
 			if (obj.emailSpecified)
@@ -49,13 +49,13 @@ namespace view
 			if (obj.reg_finishedSpecified)
 			{
 				bool regFinished = obj.reg_finished;
-				ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(regFinished, writer);
 			}
 			if (obj.lastServerIdSpecified)
 			{
 				int lastServerId = obj.lastServerId;
-				ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(lastServerId, writer);
 			}
 			if (obj.lastServerNameSpecified)
@@ -115,7 +115,7 @@ namespace view
 			if (obj.accountCreateTimeSpecified)
 			{
 				long accountCreateTime = obj.accountCreateTime;
-				ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(accountCreateTime, writer);
 			}
 			if (obj.channelNameNewSpecified)
@@ -274,12 +274,12 @@ namespace view
 		{
 			if (obj.GetType() != typeof(PBViewUserAccountNew))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserAccountNew), obj.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
 			}
 			if (obj.accountIdSpecified)
 			{
 				long accountId = obj.accountId;
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(accountId, writer);
 			}
 			if (obj.emailSpecified)
@@ -303,7 +303,7 @@ namespace view
 			if (obj.reg_finishedSpecified)
 			{
 				bool regFinished = obj.reg_finished;
-				ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(regFinished, writer);
 			}
 			if (obj.deviceIdSpecified)
@@ -345,7 +345,7 @@ namespace view
 			if (obj.accountCreateTimeSpecified)
 			{
 				long accountCreateTime = obj.accountCreateTime;
-				ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(accountCreateTime, writer);
 			}
 			List<int> serverIds = obj.serverId;
@@ -354,14 +354,14 @@ namespace view
 				List<int> items = serverIds;
 				foreach (int serverId in items)
 				{
-					ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(serverId, writer);
 				}
 			}
 			if (obj.timezoneOffsetSpecified)
 			{
 				int timezoneOffset = obj.timezoneOffset;
-				ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(timezoneOffset, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -468,7 +468,7 @@ namespace view
 					else
 					{
 						ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							serverIds.Add(reader.ReadInt32());
 						}
@@ -501,24 +501,24 @@ namespace view
 		{
 			if (obj.GetType() != typeof(PBViewUserActivity))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserActivity), obj.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
 			}
 			if (obj.userIdSpecified)
 			{
 				long userId = obj.userId;
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(userId, writer);
 			}
 			if (obj.activityIdSpecified)
 			{
 				int activityId = obj.activityId;
-				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(activityId, writer);
 			}
 			if (obj.actitityTypeSpecified)
 			{
 				int actitityType = obj.actitityType;
-				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(actitityType, writer);
 			}
 			PBViewUserActivity.PBUserExtendData data = obj.data;
@@ -533,19 +533,19 @@ namespace view
 			if (obj.value1Specified)
 			{
 				int value1 = obj.value1;
-				ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value1, writer);
 			}
 			if (obj.value2Specified)
 			{
 				int value2 = obj.value2;
-				ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value2, writer);
 			}
 			if (obj.value3Specified)
 			{
 				int value3 = obj.value3;
-				ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value3, writer);
 			}
 			PBViewUserActivity.PBActivityOtherView otherView = obj.otherView;
@@ -559,13 +559,13 @@ namespace view
 			if (obj.isFinishSpecified)
 			{
 				bool isFinish = obj.isFinish;
-				ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isFinish, writer);
 			}
 			if (obj.value4Specified)
 			{
 				int value4 = obj.value4;
-				ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value4, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -667,12 +667,12 @@ namespace view
 		{
 			if (obj.GetType() != typeof(PBViewUserActivity.PBActivityOtherView))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserActivity.PBActivityOtherView), obj.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
 			}
 			if (obj.hasGotRewardSpecified)
 			{
 				bool hasGotReward = obj.hasGotReward;
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(hasGotReward, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);

@@ -6,7 +6,7 @@ namespace view {
     public class PBViewUserNewerTaskSerializer {
         public static void Write(PBViewUserNewerTask obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(PBViewUserNewerTask)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserNewerTask), obj.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
             }
             if (obj.gidSpecified) {
                 global::System.Int32 val = obj.gid;
@@ -77,7 +77,7 @@ namespace view {
     public class PBViewUserOpenServerAttrSerializer {
         public static void Write(PBViewUserOpenServerAttr obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(PBViewUserOpenServerAttr)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserOpenServerAttr), obj.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
             }
             if (obj.newerTaskActiveLeftTimeSpecified) {
                 global::System.Int32 val = obj.newerTaskActiveLeftTime;
@@ -148,7 +148,7 @@ namespace view {
     public class PBViewUserRaidPalaceSerializer {
         public static void Write(PBViewUserRaidPalace obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(PBViewUserRaidPalace)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserRaidPalace), obj.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
             }
             if (obj.userIdSpecified) {
                 global::System.Int64 val = obj.userId;
@@ -346,7 +346,7 @@ namespace view {
     public class PBViewUserMysteryItemSerializer {
         public static void Write(PBViewUserMysteryItem obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(PBViewUserMysteryItem)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserMysteryItem), obj.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
             }
             if (obj.leftMysteryRefreshTimeSpecified) {
                 global::System.Int32 val = obj.leftMysteryRefreshTime;
@@ -491,7 +491,7 @@ namespace view {
     public class PBViewUserMobileBundleSerializer {
         public static void Write(PBViewUserMobileBundle obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(PBViewUserMobileBundle)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserMobileBundle), obj.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
             }
             if (obj.phoneSpecified && null != obj.phone) {
                 global::System.String val = obj.phone;

@@ -2,7 +2,7 @@ namespace view {
     public class PBViewUserTaskSerializer {
         public static void Write(PBViewUserTask a, ProtoBuf.ProtoWriter b) {
             if (((object)((object)a).GetType()) != ((object)typeof(PBViewUserTask))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserTask), ((object)a).GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)a).GetType().FullName);
             }
             if (a.userIdSpecified) {
                 long __fieldValue = a.userId;
@@ -145,7 +145,7 @@ namespace view {
     public class PBViewUserTaskFinishDataSerializer {
         public static void Write(PBViewUserTaskFinishData a, ProtoBuf.ProtoWriter b) {
             if (((object)((object)a).GetType()) != ((object)typeof(PBViewUserTaskFinishData))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserTaskFinishData), ((object)a).GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)a).GetType().FullName);
             }
             if (a.conditionTypeSpecified) {
                 int __fieldValue = a.conditionType;
@@ -240,7 +240,7 @@ namespace view {
     public class PBViewUserTavernSerializer {
         public static void Write(PBViewUserTavern a, ProtoBuf.ProtoWriter b) {
             if (((object)((object)a).GetType()) != ((object)typeof(PBViewUserTavern))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserTavern), ((object)a).GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)a).GetType().FullName);
             }
             if (a.userIdSpecified) {
                 long __fieldValue = a.userId;
@@ -383,7 +383,7 @@ namespace view {
     public class PBViewUserTechSerializer {
         public static void Write(PBViewUserTech a, ProtoBuf.ProtoWriter b) {
             if (((object)((object)a).GetType()) != ((object)typeof(PBViewUserTech))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserTech), ((object)a).GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)a).GetType().FullName);
             }
             if (a.keySpecified) {
                 long __fieldValue = a.key;
@@ -462,7 +462,7 @@ namespace view {
     public class PBViewUserTechPBViewTechLevelSerializer {
         public static void Write(view.PBViewUserTech.PBViewTechLevel a, ProtoBuf.ProtoWriter b) {
             if (((object)((object)a).GetType()) != ((object)typeof(PBViewUserTech.PBViewTechLevel))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserTech.PBViewTechLevel), ((object)a).GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)a).GetType().FullName);
             }
             if (a.typeSpecified) {
                 int __fieldValue = a.type;
@@ -525,7 +525,7 @@ namespace view {
     public class PBViewUserVipSerializer {
         public static void Write(PBViewUserVip a, ProtoBuf.ProtoWriter b) {
             if (((object)((object)a).GetType()) != ((object)typeof(PBViewUserVip))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserVip), ((object)a).GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)a).GetType().FullName);
             }
             if (a.uidSpecified) {
                 long __fieldValue = a.uid;
@@ -642,7 +642,7 @@ namespace view {
     public class PBViewZoneSerializer {
         public static void Write(PBViewZone a, ProtoBuf.ProtoWriter b) {
             if (((object)((object)a).GetType()) != ((object)typeof(PBViewZone))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewZone), ((object)a).GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)a).GetType().FullName);
             }
             if (a.idSpecified) {
                 string __fieldValue = a.id;

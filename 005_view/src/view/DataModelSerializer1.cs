@@ -11,7 +11,7 @@ namespace view
         {
             if ((object.ReferenceEquals(object_value.GetType(), typeof(PBViewGlobalNotification.PBViewL10nKeyValue)) == false))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewGlobalNotification.PBViewL10nKeyValue), object_value.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + object_value.GetType().FullName);
             }
             System.Collections.Generic.List<PBViewGlobalNotification.PBViewL10nKeyValue.PBExtraMsg> msg_value = object_value.msg;
             if ((msg_value != null))
@@ -88,12 +88,12 @@ namespace view
         {
             if ((object.ReferenceEquals(object_value25.GetType(), typeof(PBViewGlobalNotification.PBViewL10nKeyValue.PBExtraMsg)) == false))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewGlobalNotification.PBViewL10nKeyValue.PBExtraMsg), object_value25.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + object_value25.GetType().FullName);
             }
             if (object_value25.l10nKeySpecified)
             {
                 int l10nKey_value26 = object_value25.l10nKey;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(l10nKey_value26, writer_value);
             }
             if (object_value25.valueSpecified)
@@ -170,24 +170,24 @@ namespace view
         {
             if ((object.ReferenceEquals(object_value49.GetType(), typeof(PBViewHelpUserInfo)) == false))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewHelpUserInfo), object_value49.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + object_value49.GetType().FullName);
             }
             if (object_value49.idSpecified)
             {
                 long id_value50 = object_value49.id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(id_value50, writer_value);
             }
             if (object_value49.helpCountSpecified)
             {
                 int helpCount_value51 = object_value49.helpCount;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(helpCount_value51, writer_value);
             }
             if (object_value49.beHelpedCountSpecified)
             {
                 int beHelpedCount_value52 = object_value49.beHelpedCount;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(beHelpedCount_value52, writer_value);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(object_value49, writer_value);
@@ -264,198 +264,198 @@ namespace view
         {
             if ((object.ReferenceEquals(object_value64.GetType(), typeof(PBViewHero)) == false))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewHero), object_value64.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + object_value64.GetType().FullName);
             }
             if (object_value64.idSpecified)
             {
                 long id_value65 = object_value64.id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(id_value65, writer_value);
             }
             if (object_value64.gidSpecified)
             {
                 int gid_value66 = object_value64.gid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(gid_value66, writer_value);
             }
             if (object_value64.userIdSpecified)
             {
                 long userId_value67 = object_value64.userId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(userId_value67, writer_value);
             }
             if (object_value64.levelSpecified)
             {
                 int level_value68 = object_value64.level;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(level_value68, writer_value);
             }
             if (object_value64.xpSpecified)
             {
                 int xp_value69 = object_value64.xp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(xp_value69, writer_value);
             }
             if (object_value64.heroStateSpecified)
             {
                 int heroState_value70 = object_value64.heroState;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(heroState_value70, writer_value);
             }
             if (object_value64.weaponIdSpecified)
             {
                 long weaponId_value71 = object_value64.weaponId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(weaponId_value71, writer_value);
             }
             if (object_value64.clothIdSpecified)
             {
                 long clothId_value72 = object_value64.clothId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(clothId_value72, writer_value);
             }
             if (object_value64.armetIdSpecified)
             {
                 long armetId_value73 = object_value64.armetId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(armetId_value73, writer_value);
             }
             if (object_value64.decorationLeftIdSpecified)
             {
                 long decorationLeftId_value74 = object_value64.decorationLeftId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(decorationLeftId_value74, writer_value);
             }
             if (object_value64.decorationRightIdSpecified)
             {
                 long decorationRightId_value75 = object_value64.decorationRightId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(decorationRightId_value75, writer_value);
             }
             if (object_value64.artifactIdSpecified)
             {
                 long artifactId_value76 = object_value64.artifactId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt64(artifactId_value76, writer_value);
             }
             if (object_value64.upgradeSpecified)
             {
                 int upgrade_value77 = object_value64.upgrade;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(upgrade_value77, writer_value);
             }
             if (object_value64.normSkillGidSpecified)
             {
                 int normSkillGid_value78 = object_value64.normSkillGid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(normSkillGid_value78, writer_value);
             }
             if (object_value64.normSkillLevelSpecified)
             {
                 int normSkillLevel_value79 = object_value64.normSkillLevel;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(normSkillLevel_value79, writer_value);
             }
             if (object_value64.skill1GidSpecified)
             {
                 int skill1Gid_value80 = object_value64.skill1Gid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill1Gid_value80, writer_value);
             }
             if (object_value64.skill1LevelSpecified)
             {
                 int skill1Level_value81 = object_value64.skill1Level;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill1Level_value81, writer_value);
             }
             if (object_value64.skill2GidSpecified)
             {
                 int skill2Gid_value82 = object_value64.skill2Gid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill2Gid_value82, writer_value);
             }
             if (object_value64.skill2LevelSpecified)
             {
                 int skill2Level_value83 = object_value64.skill2Level;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill2Level_value83, writer_value);
             }
             if (object_value64.skill3GidSpecified)
             {
                 int skill3Gid_value84 = object_value64.skill3Gid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill3Gid_value84, writer_value);
             }
             if (object_value64.skill3LevelSpecified)
             {
                 int skill3Level_value85 = object_value64.skill3Level;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill3Level_value85, writer_value);
             }
             if (object_value64.skill4GidSpecified)
             {
                 int skill4Gid_value86 = object_value64.skill4Gid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill4Gid_value86, writer_value);
             }
             if (object_value64.skill4LevelSpecified)
             {
                 int skill4Level_value87 = object_value64.skill4Level;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skill4Level_value87, writer_value);
             }
             if (object_value64.posSpecified)
             {
                 int pos_value88 = object_value64.pos;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(pos_value88, writer_value);
             }
             if (object_value64.skillPointSpecified)
             {
                 int skillPoint_value89 = object_value64.skillPoint;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(skillPoint_value89, writer_value);
             }
             if (object_value64.starSpecified)
             {
                 int star_value90 = object_value64.star;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(star_value90, writer_value);
             }
             if (object_value64.masteryLevelSpecified)
             {
                 int masteryLevel_value91 = object_value64.masteryLevel;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(masteryLevel_value91, writer_value);
             }
             if (object_value64.soldierLevelSpecified)
             {
                 int soldierLevel_value92 = object_value64.soldierLevel;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(soldierLevel_value92, writer_value);
             }
             if (object_value64.masteryXpSpecified)
             {
                 int masteryXp_value93 = object_value64.masteryXp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(masteryXp_value93, writer_value);
             }
             if (object_value64.battleStateSpecified)
             {
                 int battleState_value94 = object_value64.battleState;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(battleState_value94, writer_value);
             }
             if (object_value64.artifactGidSpecified)
             {
                 int artifactGid_value95 = object_value64.artifactGid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(artifactGid_value95, writer_value);
             }
             if (object_value64.powerSpecified)
             {
                 int power_value96 = object_value64.power;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, writer_value);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer_value);
                 ProtoBuf.ProtoWriter.WriteInt32(power_value96, writer_value);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(object_value64, writer_value);

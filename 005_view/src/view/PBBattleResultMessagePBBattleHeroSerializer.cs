@@ -9,48 +9,48 @@ namespace view
 		{
 			if (instance.GetType() != typeof(PBBattleResultMessage.PBBattleHero))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBBattleResultMessage.PBBattleHero), instance.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 			}
 			if (instance.gidSpecified)
 			{
 				int gid = instance.gid;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(gid, dest);
 			}
 			if (instance.currentHpSpecified)
 			{
 				int currentHp = instance.currentHp;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(currentHp, dest);
 			}
 			if (instance.maxHpSpecified)
 			{
 				int maxHp = instance.maxHp;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(maxHp, dest);
 			}
 			if (instance.currentEnergySpecified)
 			{
 				int currentEnergy = instance.currentEnergy;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(currentEnergy, dest);
 			}
 			if (instance.maxEnergySpecified)
 			{
 				int maxEnergy = instance.maxEnergy;
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(maxEnergy, dest);
 			}
 			if (instance.leftSpecified)
 			{
 				int left = instance.left;
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(left, dest);
 			}
 			if (instance.topSpecified)
 			{
 				int top = instance.top;
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(top, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);

@@ -11,16 +11,16 @@ namespace view
 		{
 			if (instance.GetType() != typeof(PBBattleSummaryMessage))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBBattleSummaryMessage), instance.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 			}
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(instance.leftWin, dest);
 			if (instance.leftWarriorDead != null)
 			{
 				List<int> list = instance.leftWarriorDead;
 				foreach (int value in list)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value, dest);
 				}
 			}
@@ -29,14 +29,14 @@ namespace view
 				List<int> list2 = instance.rightWarriorDead;
 				foreach (int value2 in list2)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value2, dest);
 				}
 			}
 			if (instance.rookieProtectSpecified)
 			{
 				bool rookieProtect = instance.rookieProtect;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(rookieProtect, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -85,7 +85,7 @@ namespace view
 					if (source.WireType == WireType.String)
 					{
 						token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list.Add(source.ReadInt32());
 						}
@@ -118,7 +118,7 @@ namespace view
 					if (source.WireType == WireType.String)
 					{
 						token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list2.Add(source.ReadInt32());
 						}

@@ -9,24 +9,24 @@ namespace view
 		{
 			if (instance.GetType() != typeof(PBViewActivityRank))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBViewActivityRank), instance.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 			}
 			if (instance.userIdSpecified)
 			{
 				long userId = instance.userId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(userId, dest);
 			}
 			if (instance.scoreSpecified)
 			{
 				long score = instance.score;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(score, dest);
 			}
 			if (instance.rankSpecified)
 			{
 				int rank = instance.rank;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rank, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);

@@ -12,7 +12,7 @@ namespace view
         {
             Type actualType = instance.GetType();
             if (actualType != typeof(PBViewAllianceInstanceDropDistr))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAllianceInstanceDropDistr), actualType);
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + actualType.FullName);
             if (instance.userNameSpecified)
             {
                 String val = instance.userName;
@@ -26,14 +26,14 @@ namespace view
             if (instance.gidSpecified)
             {
                 Int32 val = instance.gid;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
             if (instance.distTimeSpecified)
             {
                 Int32 val = instance.distTime;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         

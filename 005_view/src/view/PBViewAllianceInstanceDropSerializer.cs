@@ -12,25 +12,25 @@ namespace view
         {
             Type actualType = instance.GetType();
             if (actualType != typeof(PBViewAllianceInstanceDrop))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAllianceInstanceDrop), actualType);
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + actualType.FullName);
             if (instance.allianceIdSpecified)
             {
                 Int64 val = instance.allianceId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         
             if (instance.rewardGidSpecified)
             {
                 Int32 val = instance.rewardGid;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
             if (instance.rewardCountSpecified)
             {
                 Int32 val = instance.rewardCount;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         

@@ -12,18 +12,18 @@ namespace view
         {
             Type actualType = instance.GetType();
             if (actualType != typeof(PBViewAllianceInstanceMemberRank))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAllianceInstanceMemberRank), actualType);
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + actualType.FullName);
             if (instance.userIdSpecified)
             {
                 Int64 val = instance.userId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         
             if (instance.dpsSpecified)
             {
                 Int32 val = instance.dps;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         

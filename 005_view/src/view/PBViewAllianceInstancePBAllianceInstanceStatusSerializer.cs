@@ -6,7 +6,7 @@ namespace view
 	{
 		public static void Write(PBViewAllianceInstance.PBAllianceInstanceStatus instance, ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (instance)
 			{
 			case PBViewAllianceInstance.PBAllianceInstanceStatus.INIT:

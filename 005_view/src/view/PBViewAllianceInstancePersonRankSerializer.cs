@@ -12,32 +12,32 @@ namespace view
         {
             Type actualType = instance.GetType();
             if (actualType != typeof(PBViewAllianceInstancePersonRank))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAllianceInstancePersonRank), actualType);
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + actualType.FullName);
             if (instance.rankSpecified)
             {
                 Int32 val = instance.rank;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
             if (instance.userIdSpecified)
             {
                 Int64 val = instance.userId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         
             if (instance.iconSpecified)
             {
                 Int32 val = instance.icon;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
             if (instance.levelSpecified)
             {
                 Int32 val = instance.level;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
@@ -64,7 +64,7 @@ namespace view
             if (instance.dpsSpecified)
             {
                 Int32 val = instance.dps;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
@@ -79,14 +79,14 @@ namespace view
             if (instance.instanceIdSpecified)
             {
                 Int32 val = instance.instanceId;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
             if (instance.serialNumSpecified)
             {
                 Int32 val = instance.serialNum;
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         

@@ -12,11 +12,11 @@ namespace view
         {
             Type actualType = instance.GetType();
             if (actualType != typeof(PBViewAllianceInstanceRank))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAllianceInstanceRank), actualType);
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + actualType.FullName);
             if (instance.allianceIdSpecified)
             {
                 Int64 val = instance.allianceId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         
@@ -33,21 +33,21 @@ namespace view
             if (instance.allianceIconSpecified)
             {
                 Int32 val = instance.allianceIcon;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
             if (instance.levelIdSpecified)
             {
                 Int32 val = instance.levelId;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
             if (instance.passTimeSpecified)
             {
                 Int64 val = instance.passTime;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         

@@ -11,24 +11,24 @@ namespace view
 		{
 			if (instance.GetType() != typeof(PBViewAllianceInstance))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAllianceInstance), instance.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 			}
 			if (instance.instanceIdSpecified)
 			{
 				int instanceId = instance.instanceId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(instanceId, dest);
 			}
 			if (instance.stateSpecified)
 			{
 				int state = instance.state;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(state, dest);
 			}
 			if (instance.progressSpecified)
 			{
 				int progress = instance.progress;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(progress, dest);
 			}
 			PBViewUserSimple pBViewUserSimple = instance.fightUser;
@@ -42,7 +42,7 @@ namespace view
 			if (instance.levelIdSpecified)
 			{
 				int levelId = instance.levelId;
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(levelId, dest);
 			}
 			if (instance.bossType != null)
@@ -50,7 +50,7 @@ namespace view
 				List<int> list = instance.bossType;
 				foreach (int value in list)
 				{
-					ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value, dest);
 				}
 			}
@@ -158,7 +158,7 @@ namespace view
 					if (source.WireType == WireType.String)
 					{
 						token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list.Add(source.ReadInt32());
 						}

@@ -12,11 +12,11 @@ namespace view
         {
             Type actualType = instance.GetType();
             if (actualType != typeof(PBViewAllianceLog))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAllianceLog), actualType);
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + actualType.FullName);
             if (instance.logIdSpecified)
             {
                 Int64 val = instance.logId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         
@@ -33,7 +33,7 @@ namespace view
             if (instance.startPatternPosSpecified)
             {
                 Int32 val = instance.startPatternPos;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         
@@ -52,7 +52,7 @@ namespace view
             if (instance.creatTimeSpecified)
             {
                 Int64 val = instance.creatTime;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         

@@ -8,59 +8,59 @@ namespace view
     public static void Write(PBViewAllianceMember member, ProtoWriter writer)
     {
       if (((object)member).GetType() != typeof (PBViewAllianceMember))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewAllianceMember), ((object)member).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)member).GetType().FullName);
       if (member.idSpecified)
       {
         long value = member.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       if (member.titleSpecified)
       {
         int value = member.title;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.allianceCoinSpecified)
       {
         int value = member.allianceCoin;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.contributionSpecified)
       {
         int value = member.contribution;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.honourSpecified)
       {
         int value = member.honour;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.powerRankSpecified)
       {
         int value = member.powerRank;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.vitalitySpecified)
       {
         int value = member.vitality;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.instanceCountSpecified)
       {
         int value = member.instanceCount;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.isAlreadyDistributeSpecified)
       {
         bool value = member.isAlreadyDistribute;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(value, writer);
       }
       if (member.nameSpecified)
@@ -75,55 +75,55 @@ namespace view
       if (member.levelSpecified)
       {
         int value = member.level;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.activeSpecified)
       {
         bool value = member.active;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(value, writer);
       }
       if (member.userPowerSpecified)
       {
         int value = member.userPower;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.userDestinySpecified)
       {
         int value = member.userDestiny;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.iconSpecified)
       {
         int value = member.icon;
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.allianceWarNoteSpecified)
       {
         bool value = member.allianceWarNote;
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(value, writer);
       }
       if (member.userAllianceWarNoteSpecified)
       {
         bool value = member.userAllianceWarNote;
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(value, writer);
       }
       if (member.totalContributeXpSpecified)
       {
         int value = member.totalContributeXp;
-        ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (member.lastContributeXpSpecified)
       {
         int value = member.lastContributeXp;
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) member, writer);

@@ -6,7 +6,7 @@ namespace view
 	{
 		public static void Write(PBViewAlliance.PBAllianceTitle instance, ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (instance)
 			{
 			case PBViewAlliance.PBAllianceTitle.PBALLIANCE_M:

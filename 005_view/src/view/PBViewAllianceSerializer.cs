@@ -11,7 +11,7 @@ namespace view
 		{
 			if (instance.GetType() != typeof(PBViewAlliance))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(PBViewAlliance), instance.GetType());
+				throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 			}
 			PBViewAllianceSimple pBViewAllianceSimple = instance.allianceSimple;
 			if (pBViewAllianceSimple != null)
@@ -24,7 +24,7 @@ namespace view
 			if (instance.hasMembersSpecified)
 			{
 				bool hasMembers = instance.hasMembers;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(hasMembers, dest);
 			}
 			if (instance.members != null)
@@ -41,7 +41,7 @@ namespace view
 			if (instance.hasAppsSpecified)
 			{
 				bool hasApps = instance.hasApps;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(hasApps, dest);
 			}
 			if (instance.applicant != null)
@@ -58,13 +58,13 @@ namespace view
 			if (instance.userHasAllianceSpecified)
 			{
 				bool userHasAlliance = instance.userHasAlliance;
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(userHasAlliance, dest);
 			}
 			if (instance.vitalitySpecified)
 			{
 				int vitality = instance.vitality;
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(vitality, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);

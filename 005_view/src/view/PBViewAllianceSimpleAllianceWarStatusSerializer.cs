@@ -7,7 +7,7 @@ namespace view
   {
     public static void Write(global::view.PBViewAllianceSimple.AllianceWarStatus status, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       if (status == global::view.PBViewAllianceSimple.AllianceWarStatus.NOT_WAR)
         ProtoWriter.WriteInt32(0, writer);
       else if (status == global::view.PBViewAllianceSimple.AllianceWarStatus.PREPARE_WAR)

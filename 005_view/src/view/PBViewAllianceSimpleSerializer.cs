@@ -9,35 +9,35 @@ namespace view
     public static void Write(PBViewAllianceSimple alliance, ProtoWriter writer)
     {
       if (((object)alliance).GetType() != typeof (PBViewAllianceSimple))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewAllianceSimple), ((object)alliance).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)alliance).GetType().FullName);
       if (alliance.keySpecified)
       {
         long value = alliance.key;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       if (alliance.levelSpecified)
       {
         int value = alliance.level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (alliance.scoreSpecified)
       {
         long value = alliance.score;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       if (alliance.countSpecified)
       {
         int value = alliance.count;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (alliance.leaderSpecified)
       {
         long value = alliance.leader;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       if (alliance.leaderNameSpecified)
@@ -70,55 +70,55 @@ namespace view
       if (alliance.adventureInstanceSpecified)
       {
         long value = alliance.adventureInstance;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       if (alliance.iconSpecified)
       {
         int value = alliance.icon;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (alliance.rankSpecified)
       {
         int value = alliance.rank;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (alliance.memberCountSpecified)
       {
         int value = alliance.memberCount;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (alliance.lastWarIdSpecified)
       {
         long value = alliance.lastWarId;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       if (alliance.currentWarIdSpecified)
       {
         long value = alliance.currentWarId;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       if (alliance.warStatusSpecified)
       {
         int value = alliance.warStatus;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (alliance.xpSpecified)
       {
         int value = alliance.xp;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if (alliance.warCoolDownTimeSpecified)
       {
         int value = alliance.warCoolDownTime;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) alliance, writer);

@@ -6,48 +6,48 @@ namespace view
     {
       if(instance.GetType() != typeof(view.PBViewAllianceWarLayout.PBCell))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewAllianceWarLayout.PBCell), instance.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
       }
       if(((instance.userIdSpecified == true)))
       {
         long tmpInstance = instance.userId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmpInstance, dest);
       }
       if(((instance.iconSpecified == true)))
       {
         int tmpInstance = instance.icon;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.levelSpecified == true)))
       {
         int tmpInstance = instance.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.canAttackSpecified == true)))
       {
         bool tmpInstance = instance.canAttack;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmpInstance, dest);
       }
       if(((instance.hpSpecified == true)))
       {
         int tmpInstance = instance.hp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.destinyLevelSpecified == true)))
       {
         int tmpInstance = instance.destinyLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.powerRankSpecified == true)))
       {
         int tmpInstance = instance.powerRank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -6,7 +6,7 @@ namespace view
     {
       if(instance.GetType() != typeof(view.PBViewAllianceWarLayout.PBColumn))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewAllianceWarLayout.PBColumn), instance.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
       }
       System.Collections.Generic.List<view.PBViewAllianceWarLayout.PBCell> cells = instance.cells;
       if(cells != null)
@@ -23,13 +23,13 @@ namespace view
       if(((instance.bonusSpecified == true)))
       {
         int tmpInstance = instance.bonus;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.bonusStatusSpecified == true)))
       {
         bool tmpInstance = instance.bonusStatus;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmpInstance, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

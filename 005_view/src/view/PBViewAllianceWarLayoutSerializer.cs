@@ -10,7 +10,7 @@ namespace view
     public static void Write(PBViewAllianceWarLayout layout, ProtoWriter writer)
     {
       if (((object)layout).GetType() != typeof (PBViewAllianceWarLayout))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewAllianceWarLayout), ((object)layout).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)layout).GetType().FullName);
       List<PBViewAllianceWarLayout.PBColumn> columns = layout.columns;
       if (columns != null)
       {

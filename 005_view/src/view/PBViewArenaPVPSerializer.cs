@@ -6,60 +6,60 @@ namespace view
     {
       if(instance.GetType() != typeof(view.PBViewArenaPVP))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewArenaPVP), instance.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
       }
       if(((instance.userIdSpecified == true)))
       {
         long tmpInstance = instance.userId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmpInstance, dest);
       }
       if(((instance.scoreSpecified == true)))
       {
         long tmpInstance = instance.score;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmpInstance, dest);
       }
       if(((instance.attackNumSpecified == true)))
       {
         int tmpInstance = instance.attackNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.defenceNumSpecified == true)))
       {
         int tmpInstance = instance.defenceNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.rewardLeftTimeSpecified == true)))
       {
         int tmpInstance = instance.rewardLeftTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.surplusCountSpecified == true)))
       {
         int tmpInstance = instance.surplusCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.rankSpecified == true)))
       {
         int tmpInstance = instance.rank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.bestRankSpecified == true)))
       {
         int tmpInstance = instance.bestRank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.dailyRefreshCountSpecified == true)))
       {
         int tmpInstance = instance.dailyRefreshCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -6,24 +6,24 @@ namespace view
     {
       if(instance.GetType() != typeof(view.PBViewArenaRevenge))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewArenaRevenge), instance.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
       }
       if(((instance.enemyIdSpecified == true)))
       {
         long tmpInstance = instance.enemyId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmpInstance, dest);
       }
       if(((instance.mailIdSpecified == true)))
       {
         long tmpInstance = instance.mailId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmpInstance, dest);
       }
       if(((instance.idSpecified == true)))
       {
         long tmpInstance = instance.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmpInstance, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -6,18 +6,18 @@ namespace view
     {
       if(instance.GetType() != typeof(view.PBViewArmy.PBViewArmySoldierCount))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewArmy.PBViewArmySoldierCount), instance.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
       }
       if(((instance.typeSpecified == true)))
       {
         int tmpInstance = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       if(((instance.countSpecified == true)))
       {
         int tmpInstance = instance.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmpInstance, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

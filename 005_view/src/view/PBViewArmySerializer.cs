@@ -6,12 +6,12 @@ namespace view
     {
       if(instance.GetType() != typeof(view.PBViewArmy))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewArmy), instance.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
       }
       if(((instance.keySpecified == true)))
       {
         long tmpInstance = instance.key;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmpInstance, dest);
       }
       System.Collections.Generic.List<view.PBViewArmy.PBViewArmySoldierCount> soldiers = instance.soldiers;
@@ -41,13 +41,13 @@ namespace view
       if(((instance.hasSoldiersSpecified == true)))
       {
         bool tmpInstance = instance.hasSoldiers;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmpInstance, dest);
       }
       if(((instance.hasSoldierLevelSpecified == true)))
       {
         bool tmpInstance = instance.hasSoldierLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmpInstance, dest);
       }
       {

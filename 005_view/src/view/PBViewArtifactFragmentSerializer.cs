@@ -5,7 +5,7 @@ namespace view {
   public class PBViewArtifactFragmentSerializer {
     public static void Write(view.PBViewArtifactFragment value, ProtoBuf.ProtoWriter writer) {
       if (!object.ReferenceEquals(value.GetType(), typeof(view.PBViewArtifactFragment))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewArtifactFragment), value.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + value.GetType().FullName);
       }
       if (value.idSpecified) {
         long id = value.id;

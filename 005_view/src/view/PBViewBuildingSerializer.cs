@@ -7,7 +7,7 @@ namespace view {
   public class PBViewBuildingSerializer {
     public static void Write(view.PBViewBuilding value, ProtoBuf.ProtoWriter writer) {
       if (!object.ReferenceEquals(value.GetType(), typeof(view.PBViewBuilding))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewBuilding), value.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + value.GetType().FullName);
       }
       if (value.keySpecified) {
         long key = value.key;
@@ -315,7 +315,7 @@ namespace view {
   public class PBViewBuildingPBViewBuildingProductionSerializer {
     public static void Write(view.PBViewBuilding.PBViewBuildingProduction value, ProtoBuf.ProtoWriter writer) {
       if (!object.ReferenceEquals(value.GetType(), typeof(view.PBViewBuilding.PBViewBuildingProduction))) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewBuilding.PBViewBuildingProduction), value.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + value.GetType().FullName);
       }
       if (value.productionSpecified) {
         int production = value.production;

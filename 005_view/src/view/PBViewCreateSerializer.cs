@@ -12,7 +12,7 @@ namespace view
     {
       if (value.GetType() != typeof(PBViewCreate))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBViewCreate), value.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + value.GetType().FullName);
       }
 
       WriteSubItems(value.buildings, 1, PBViewBuildingSerializer.Write, writer);

@@ -7,7 +7,7 @@ namespace view {
     {
       object obj = (object) a;
       if (obj.GetType() != typeof (global::view.PBViewCrusade.PBHero))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewCrusade.PBHero), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       if (a.gidSpecified)
       {
         int num = a.gid;

@@ -9,7 +9,7 @@ namespace view {
     {
       object obj = (object) a;
       if (obj.GetType() != typeof (global::view.PBViewCrusade.PBHistoryReward))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewCrusade.PBHistoryReward), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       List<PBViewReward> rewards = a.rewards;
       if (rewards != null)
       {

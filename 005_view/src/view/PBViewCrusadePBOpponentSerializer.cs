@@ -9,7 +9,7 @@ namespace view {
     {
       object obj = (object) a;
       if (obj.GetType() != typeof (global::view.PBViewCrusade.PBOpponent))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewCrusade.PBOpponent), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       if (a.goldSpecified)
       {
         int num = a.gold;

@@ -9,7 +9,7 @@ namespace view {
     {
       object obj = (object) a;
       if (obj.GetType() != typeof (global::view.PBViewCrusade))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewCrusade), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       if (a.playedCountSpecified)
       {
         int num = a.playedCount;

@@ -9,24 +9,24 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewDestiny))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewDestiny), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.userIdSpecified)
             {
                 long num = instance.userId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             if (instance.battleStarSpecified)
             {
                 int num2 = instance.battleStar;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             if (instance.levelSpecified)
             {
                 int num3 = instance.level;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

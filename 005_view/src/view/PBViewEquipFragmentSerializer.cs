@@ -9,30 +9,30 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewEquipFragment))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewEquipFragment), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.idSpecified)
             {
                 long num = instance.id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             if (instance.userIdSpecified)
             {
                 long num2 = instance.userId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num2, dest);
             }
             if (instance.gidSpecified)
             {
                 int num3 = instance.gid;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             if (instance.countSpecified)
             {
                 int num4 = instance.count;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

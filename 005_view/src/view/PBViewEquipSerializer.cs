@@ -9,90 +9,90 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewEquip))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewEquip), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.idSpecified)
             {
                 long num = instance.id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             if (instance.userIdSpecified)
             {
                 long num2 = instance.userId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num2, dest);
             }
             if (instance.gidSpecified)
             {
                 int num3 = instance.gid;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             if (instance.levelSpecified)
             {
                 int num4 = instance.level;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
             if (instance.activeSpecified)
             {
                 int num5 = instance.active;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             if (instance.slot0GidSpecified)
             {
                 int num6 = instance.slot0Gid;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
             if (instance.slot1GidSpecified)
             {
                 int num7 = instance.slot1Gid;
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num7, dest);
             }
             if (instance.slot2GidSpecified)
             {
                 int num8 = instance.slot2Gid;
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num8, dest);
             }
             if (instance.slot3GidSpecified)
             {
                 int num9 = instance.slot3Gid;
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num9, dest);
             }
             if (instance.heroIdSpecified)
             {
                 long num10 = instance.heroId;
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num10, dest);
             }
             if (instance.slot4GidSpecified)
             {
                 int num11 = instance.slot4Gid;
-                ProtoWriter.WriteFieldHeader(0x12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(0x12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num11, dest);
             }
             if (instance.slot5GidSpecified)
             {
                 int num12 = instance.slot5Gid;
-                ProtoWriter.WriteFieldHeader(0x13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(0x13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num12, dest);
             }
             if (instance.starSpecified)
             {
                 int num13 = instance.star;
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num13, dest);
             }
             if (instance.legendSpecified)
             {
                 int num14 = instance.legend;
-                ProtoWriter.WriteFieldHeader(0x15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(0x15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num14, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

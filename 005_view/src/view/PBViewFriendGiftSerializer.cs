@@ -9,24 +9,24 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewFriendGift))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewFriendGift), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.friendIdSpecified)
             {
                 long num = instance.friendId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             if (instance.sendTimeSpecified)
             {
                 long num2 = instance.sendTime;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num2, dest);
             }
             if (instance.giftIdSpecified)
             {
                 long num3 = instance.giftId;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num3, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

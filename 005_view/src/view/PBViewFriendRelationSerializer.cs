@@ -9,18 +9,18 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewFriendRelation))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewFriendRelation), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             if (instance.friendIdSpecified)
             {
                 long num = instance.friendId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             if (instance.alreadySendSpecified)
             {
                 bool flag = instance.alreadySend;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(flag, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

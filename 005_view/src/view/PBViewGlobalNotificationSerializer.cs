@@ -11,15 +11,15 @@ namespace view
         {
             if (instance.GetType() != typeof(PBViewGlobalNotification))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewGlobalNotification), instance.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
             }
             long num = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             if (instance.prioritySpecified)
             {
                 int num2 = instance.priority;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             PBViewGlobalNotification.PBViewL10nKeyValue content = instance.content;
@@ -56,7 +56,7 @@ namespace view
             if (instance.contentSeperateIndexSpecified)
             {
                 int num5 = instance.contentSeperateIndex;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

@@ -11,7 +11,7 @@ namespace view{
  public static void Write(PBViewLayout val, ProtoWriter writer)
  {
 if(val.GetType() != typeof(PBViewLayout))
- TypeModel.ThrowUnexpectedSubtype(typeof(PBViewLayout), val.GetType());
+ throw new global::System.InvalidOperationException("Unexpected sub-type: " + val.GetType().FullName);
  var oldVal = val.warriorLayoutData;
  if(oldVal == null) 
  {
@@ -21,7 +21,7 @@ if(val.GetType() != typeof(PBViewLayout))
 var repeated = oldVal;
 foreach(int item in repeated) 
  {
- global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
  global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 }
  }
@@ -34,7 +34,7 @@ foreach(int item in repeated)
 var repeated_1 = oldVal_1;
 foreach(long item_1 in repeated_1) 
  {
- global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  global::ProtoBuf.ProtoWriter.WriteInt64(item_1, writer);
 }
  }
@@ -77,7 +77,7 @@ do {
 else
 {
 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-while(global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader))
+while(global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
 {
 t1.Add(reader.ReadInt32());
 }
@@ -102,7 +102,7 @@ do {
 else
 {
 var token_1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-while(global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader))
+while(global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
 {
 t2.Add(reader.ReadInt64());
 }

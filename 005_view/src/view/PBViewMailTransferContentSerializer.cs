@@ -11,20 +11,20 @@ namespace view{
  public static void Write(PBViewMailTransferContent val, ProtoWriter writer)
  {
 if(val.GetType() != typeof(PBViewMailTransferContent))
- TypeModel.ThrowUnexpectedSubtype(typeof(PBViewMailTransferContent), val.GetType());
+ throw new global::System.InvalidOperationException("Unexpected sub-type: " + val.GetType().FullName);
 var oldVal = val.id;
  {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
  ProtoWriter.WriteInt64(oldVal, writer);
  }
 var oldVal_1 = val.transferType;
  {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteInt32(oldVal_1, writer);
  }
 var oldVal_2 = val.status;
  {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
  ProtoWriter.WriteInt32(oldVal_2, writer);
  }
 var oldVal_3 = val.sender;
@@ -103,7 +103,7 @@ PBViewMailTransferContentPairSerializer.Write(item_7, writer);
  }
 var oldVal_8 = val.sendtime;
  {
- ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
  ProtoWriter.WriteInt64(oldVal_8, writer);
  }
 var oldVal_9 = val.attackUser;
@@ -206,7 +206,7 @@ if(val.contentSeperateIndexSpecified)
 {
 var oldVal_16 = val.contentSeperateIndex;
  {
- ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
  ProtoWriter.WriteInt32(oldVal_16, writer);
  }
 }
@@ -214,7 +214,7 @@ if(val.titleSeperateIndexSpecified)
 {
 var oldVal_17 = val.titleSeperateIndex;
  {
- ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
  ProtoWriter.WriteInt32(oldVal_17, writer);
  }
 }

@@ -1,7 +1,7 @@
 namespace view {
     public class PBViewNotificationPBNotificationTypeSerializer {
       public static void Write(PBViewNotification.PBNotificationType instance, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint,dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant,dest);
         int value = (int)instance;
         switch (value) {
           case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9: case 10:

@@ -1,7 +1,7 @@
 namespace view {
     public class PBViewNotificationPBViewNotificationDataSerializer {
       public static void Write(PBViewNotification.PBViewNotificationData instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(PBViewNotification.PBViewNotificationData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewNotification.PBViewNotificationData), ((object)instance).GetType());
+        if (((object)instance).GetType() != typeof(PBViewNotification.PBViewNotificationData)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)instance).GetType().FullName);
 
         if (instance.data != null) {
           foreach (var dataItem in instance.data) {

@@ -1,19 +1,19 @@
 namespace view {
     public class PBViewNotificationPairSerializer {
       public static void Write(PBViewNotification.Pair instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(PBViewNotification.Pair)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewNotification.Pair), ((object)instance).GetType());
+        if (((object)instance).GetType() != typeof(PBViewNotification.Pair)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)instance).GetType().FullName);
 
         int Key = instance.key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint,dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant,dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(Key,dest);
         if (instance.valueIntSpecified) {
           int ValueInt = instance.valueInt;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint,dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant,dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(ValueInt,dest);
         }
         if (instance.valueLongSpecified) {
           long ValueLong = instance.valueLong;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint,dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant,dest);
           global::ProtoBuf.ProtoWriter.WriteInt64(ValueLong,dest);
         }
         if (instance.valueDoubleSpecified) {
@@ -35,7 +35,7 @@ namespace view {
         }
         if (instance.valueIntArray != null) {
           foreach (int valueIntItem in instance.valueIntArray) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint,dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant,dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valueIntItem,dest);
           }
         }
@@ -106,7 +106,7 @@ namespace view {
                       do { lstValueIntArray.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber));
                   } else {
                       global::ProtoBuf.SubItemToken token=global::ProtoBuf.ProtoReader.StartSubItem(source);
-                      while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint,source)) lstValueIntArray.Add(source.ReadInt32());
+                      while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant,source)) lstValueIntArray.Add(source.ReadInt32());
                       global::ProtoBuf.ProtoReader.EndSubItem(token,source);
                   }
               break;

@@ -1,7 +1,7 @@
 namespace view {
     public class PBViewPVPOpponentSerializer {
       public static void Write(PBViewPVPOpponent instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(PBViewPVPOpponent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewPVPOpponent), ((object)instance).GetType());
+        if (((object)instance).GetType() != typeof(PBViewPVPOpponent)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)instance).GetType().FullName);
 
         if (instance.userSimple != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String,dest);
@@ -23,7 +23,7 @@ namespace view {
         }
         if (instance.grabProbSpecified) {
           PBViewPVPOpponent.PBGrabProb GrabProb = instance.grabProb;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint,dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant,dest);
           if (GrabProb == PBViewPVPOpponent.PBGrabProb.LEAST) global::ProtoBuf.ProtoWriter.WriteInt32((int)PBViewPVPOpponent.PBGrabProb.LEAST,dest);
           else if (GrabProb == PBViewPVPOpponent.PBGrabProb.EVEN) global::ProtoBuf.ProtoWriter.WriteInt32((int)PBViewPVPOpponent.PBGrabProb.EVEN,dest);
           else if (GrabProb == PBViewPVPOpponent.PBGrabProb.DOMINANCE) global::ProtoBuf.ProtoWriter.WriteInt32((int)PBViewPVPOpponent.PBGrabProb.DOMINANCE,dest);
@@ -32,7 +32,7 @@ namespace view {
         }
         if (instance.powerRankSpecified) {
           int PowerRank = instance.powerRank;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint,dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant,dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(PowerRank,dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance,dest);

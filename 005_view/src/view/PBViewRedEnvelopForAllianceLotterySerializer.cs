@@ -7,7 +7,7 @@ namespace view
     public static void Write(PBViewRedEnvelopForAllianceLottery value, ProtoBuf.ProtoWriter writer)
     {
       if (((object) value).GetType() != typeof (PBViewRedEnvelopForAllianceLottery))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewRedEnvelopForAllianceLottery), ((object) value).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object) value).GetType().FullName);
       if (value.envelopIdSpecified)
       {
         long envelopId = value.envelopId;

@@ -7,7 +7,7 @@ namespace view
     public static void Write(PBViewRedEnvelopForPlayer value, ProtoBuf.ProtoWriter writer)
     {
       if (((object) value).GetType() != typeof (PBViewRedEnvelopForPlayer))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewRedEnvelopForPlayer), ((object) value).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object) value).GetType().FullName);
       if (value.idSpecified)
       {
         long id = value.id;

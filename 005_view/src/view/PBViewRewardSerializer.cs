@@ -7,7 +7,7 @@ namespace view
     public static void Write(PBViewReward value, ProtoBuf.ProtoWriter writer)
     {
       if (((object) value).GetType() != typeof (PBViewReward))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewReward), ((object) value).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object) value).GetType().FullName);
       int type = value.type;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(type, writer);

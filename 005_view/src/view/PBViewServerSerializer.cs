@@ -7,7 +7,7 @@ namespace view
     public static void Write(PBViewServer value, ProtoBuf.ProtoWriter writer)
     {
       if (((object) value).GetType() != typeof (PBViewServer))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewServer), ((object) value).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object) value).GetType().FullName);
       if (value.idSpecified)
       {
         string id = value.id;

@@ -7,7 +7,7 @@ namespace view
     public static void Write(PBViewSingleRaidInstance value, ProtoBuf.ProtoWriter writer)
     {
       if (((object) value).GetType() != typeof (PBViewSingleRaidInstance))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewSingleRaidInstance), ((object) value).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object) value).GetType().FullName);
       if (value.typeSpecified)
       {
         int type = value.type;

@@ -7,7 +7,7 @@ namespace view
     public static void Write(PBViewSkill value, ProtoBuf.ProtoWriter writer)
     {
       if (((object) value).GetType() != typeof (PBViewSkill))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewSkill), ((object) value).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object) value).GetType().FullName);
       if (value.idSpecified)
       {
         long id = value.id;

@@ -7,7 +7,7 @@ namespace view
     public static void Write(PBViewSoldierLevel value, ProtoBuf.ProtoWriter writer)
     {
       if (((object) value).GetType() != typeof (PBViewSoldierLevel))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBViewSoldierLevel), ((object) value).GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object) value).GetType().FullName);
       if (value.soldierSpecified)
       {
         int soldier = value.soldier;

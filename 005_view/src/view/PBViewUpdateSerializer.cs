@@ -2,7 +2,7 @@ namespace view {
   // Implementation for view.PBViewUpdate
   public class PBViewUpdateSerializer {
     public static void Write(PBViewUpdate ___instance, ProtoBuf.ProtoWriter dest) {
-      if (___instance.GetType() != typeof(PBViewUpdate)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUpdate), ___instance.GetType());
+      if (___instance.GetType() != typeof(PBViewUpdate)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ___instance.GetType().FullName);
       if (___instance.buildings != null) {
         foreach (PBViewBuilding iter in ___instance.buildings) {
           ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.String, dest);

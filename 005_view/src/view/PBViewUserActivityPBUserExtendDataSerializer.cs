@@ -7,15 +7,15 @@ namespace view
 {
   public class PBViewUserActivityPBUserExtendDataSerializer
   {
-    public static void Write(global::PBViewUserActivity.PBUserExtendData obj, global::ProtoBuf.ProtoWriter writer)
+    public static void Write(global::view.PBViewUserActivity.PBUserExtendData obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (obj.GetType() != typeof(global::PBViewUserActivity.PBUserExtendData))
+      if (obj.GetType() != typeof(global::view.PBViewUserActivity.PBUserExtendData))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewUserActivity.PBUserExtendData), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       }
       if (obj.entry == null) {} else
       {
-        global::System.Collections.Generic.List<global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> entries = obj.entry;
+        global::System.Collections.Generic.List<global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> entries = obj.entry;
         foreach (PBViewUserActivity.PBUserExtendData.PBUserActivityEntry entry in entries)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -27,30 +27,30 @@ namespace view
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    public static global::PBViewUserActivity.PBUserExtendData Read(global::PBViewUserActivity.PBUserExtendData obj, global::ProtoBuf.ProtoReader reader)
+    public static global::view.PBViewUserActivity.PBUserExtendData Read(global::view.PBViewUserActivity.PBUserExtendData obj, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         if (field == 1)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData(); ProtoReader.NoteObject((object) obj, reader); }
-          List<global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> entries = obj.entry;
-          if (entries == null) entries = new List<global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry>();
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData(); ProtoReader.NoteObject((object) obj, reader); }
+          List<global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> entries = obj.entry;
+          if (entries == null) entries = new List<global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry>();
           int fieldNumber = reader.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> target = entries;
+            global::System.Collections.Generic.List<global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> target = entries;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry item = global::view.PBViewUserActivityPBUserExtendDataPBUserActivityEntrySerializer.Read(null, reader);
+            global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry item = global::view.PBViewUserActivityPBUserExtendDataPBUserActivityEntrySerializer.Read(null, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             target.Add(item);
           } while (reader.TryReadFieldHeader(fieldNumber));
           continue;
         }
-        if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData(); ProtoReader.NoteObject((object) obj, reader); }
+        if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData(); ProtoReader.NoteObject((object) obj, reader); }
         reader.AppendExtensionData(obj);
       }
-      if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData(); ProtoReader.NoteObject((object) obj, reader); }
+      if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData(); ProtoReader.NoteObject((object) obj, reader); }
       return obj;
     }
     
@@ -58,11 +58,11 @@ namespace view
   
   public class PBViewUserActivityPBUserExtendDataPBUserActivityEntrySerializer
   {
-    public static void Write(global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry obj, global::ProtoBuf.ProtoWriter writer)
+    public static void Write(global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (obj.GetType() != typeof(global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry))
+      if (obj.GetType() != typeof(global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       }
       if (obj.key == null) {} else
       {
@@ -134,7 +134,7 @@ namespace view
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    public static global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry Read(global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry obj, global::ProtoBuf.ProtoReader reader)
+    public static global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry Read(global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry obj, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
@@ -142,38 +142,38 @@ namespace view
         string text;
         if (field == 1)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           text = reader.ReadString();
           if (text != null) {obj.key = text;}
           continue;
         }
         if (field == 2)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           obj.valueInt = reader.ReadInt32(); obj.valueIntSpecified = true;
           continue;
         }
         if (field == 3)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           obj.valueLong = reader.ReadInt64(); obj.valueLongSpecified = true;
           continue;
         }
         if (field == 4)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           obj.valueDouble = reader.ReadDouble(); obj.valueDoubleSpecified = true;
           continue;
         }
         if (field == 5)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           obj.valueFloat = reader.ReadSingle(); obj.valueFloatSpecified = true;
           continue;
         }
         if (field == 6)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           text = reader.ReadString();
           if (text != null) {obj.valueString = text;}
           obj.valueStringSpecified = true;
@@ -181,7 +181,7 @@ namespace view
         }
         if (field == 7)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           List<int> intValues = obj.valueIntArray;
           if (intValues == null) intValues = new List<int>();
           if (reader.WireType != WireType.String)
@@ -206,7 +206,7 @@ namespace view
         }
         if (field == 8)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           List<byte[]> byteValues = obj.valueByteArray;
           if (byteValues == null) byteValues = new List<byte[]>();
           int fieldNumber = reader.FieldNumber;
@@ -218,29 +218,29 @@ namespace view
         }
         if (field == 9)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
           obj.valueBoolean = reader.ReadBoolean(); obj.valueBooleanSpecified = true;
           continue;
         }
         if (field == 10)
         {
-          if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
-          List<global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> entries = obj.valueEntryArray;
-          if (entries == null) entries = new List<global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry>();
+          if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+          List<global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> entries = obj.valueEntryArray;
+          if (entries == null) entries = new List<global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry>();
           int fieldNumber = reader.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> target = entries;
+            global::System.Collections.Generic.List<global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry> target = entries;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry item = global::view.PBViewUserActivityPBUserExtendDataPBUserActivityEntrySerializer.Read(null, reader);
+            global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry item = global::view.PBViewUserActivityPBUserExtendDataPBUserActivityEntrySerializer.Read(null, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             target.Add(item);
           } while (reader.TryReadFieldHeader(fieldNumber));
           continue;
         }
-        if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+        if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
         reader.AppendExtensionData(obj);
       }
-      if (obj == null) { obj = new global::PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
+      if (obj == null) { obj = new global::view.PBViewUserActivity.PBUserExtendData.PBUserActivityEntry(); ProtoReader.NoteObject((object) obj, reader); }
       return obj;
     }
     

@@ -5,11 +5,11 @@ namespace view
 {
   public class PBViewUserAllianceAttributeSerializer
   {
-    public static void Write(global::PBViewUserAllianceAttribute obj, global::ProtoBuf.ProtoWriter writer)
+    public static void Write(global::view.PBViewUserAllianceAttribute obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (obj.GetType() != typeof(global::PBViewUserAllianceAttribute))
+      if (obj.GetType() != typeof(global::view.PBViewUserAllianceAttribute))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewUserAllianceAttribute), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       }
       if (obj.leftDailyMojoSpecified)
       {
@@ -19,21 +19,21 @@ namespace view
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    public static global::PBViewUserAllianceAttribute Read(global::PBViewUserAllianceAttribute obj, global::ProtoBuf.ProtoReader reader)
+    public static global::view.PBViewUserAllianceAttribute Read(global::view.PBViewUserAllianceAttribute obj, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         if (field == 1)
         {
-          if (obj == null) { obj = new global::PBViewUserAllianceAttribute(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserAllianceAttribute(); ProtoReader.NoteObject((object) obj, reader); }
           obj.leftDailyMojo = reader.ReadInt32(); obj.leftDailyMojoSpecified = true;
           continue;
         }
-        if (obj == null) { obj = new global::PBViewUserAllianceAttribute(); ProtoReader.NoteObject((object) obj, reader); }
+        if (obj == null) { obj = new global::view.PBViewUserAllianceAttribute(); ProtoReader.NoteObject((object) obj, reader); }
         reader.AppendExtensionData(obj);
       }
-      if (obj == null) { obj = new global::PBViewUserAllianceAttribute(); ProtoReader.NoteObject((object) obj, reader); }
+      if (obj == null) { obj = new global::view.PBViewUserAllianceAttribute(); ProtoReader.NoteObject((object) obj, reader); }
       return obj;
     }
     

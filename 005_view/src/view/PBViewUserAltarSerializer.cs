@@ -7,11 +7,11 @@ namespace view
 {
   public class PBViewUserAltarSerializer
   {
-    public static void Write(global::PBViewUserAltar obj, global::ProtoBuf.ProtoWriter writer)
+    public static void Write(global::view.PBViewUserAltar obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (obj.GetType() != typeof(global::PBViewUserAltar))
+      if (obj.GetType() != typeof(global::view.PBViewUserAltar))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewUserAltar), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       }
       if (obj.sacrificePointSpecified)
       {
@@ -35,20 +35,20 @@ namespace view
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    public static global::PBViewUserAltar Read(global::PBViewUserAltar obj, global::ProtoBuf.ProtoReader reader)
+    public static global::view.PBViewUserAltar Read(global::view.PBViewUserAltar obj, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         if (field == 1)
         {
-          if (obj == null) { obj = new global::PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
           obj.sacrificePoint = reader.ReadInt32(); obj.sacrificePointSpecified = true;
           continue;
         }
         if (field == 2)
         {
-          if (obj == null) { obj = new global::PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
           List<int> techList = obj.techs;
           if (techList == null) techList = new List<int>();
           if (reader.WireType != WireType.String)
@@ -73,14 +73,14 @@ namespace view
         }
         if (field == 3)
         {
-          if (obj == null) { obj = new global::PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
           obj.hasTechs = reader.ReadBoolean(); obj.hasTechsSpecified = true;
           continue;
         }
-        if (obj == null) { obj = new global::PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
+        if (obj == null) { obj = new global::view.PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
         reader.AppendExtensionData(obj);
       }
-      if (obj == null) { obj = new global::PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
+      if (obj == null) { obj = new global::view.PBViewUserAltar(); ProtoReader.NoteObject((object) obj, reader); }
       return obj;
     }
     

@@ -5,11 +5,11 @@ namespace view
 {
   public class PBViewUserArtifactSkillSerializer
   {
-    public static void Write(global::PBViewUserArtifactSkill obj, global::ProtoBuf.ProtoWriter writer)
+    public static void Write(global::view.PBViewUserArtifactSkill obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (obj.GetType() != typeof(global::PBViewUserArtifactSkill))
+      if (obj.GetType() != typeof(global::view.PBViewUserArtifactSkill))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewUserArtifactSkill), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       }
       if (obj.gidSpecified)
       {
@@ -24,27 +24,27 @@ namespace view
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    public static global::PBViewUserArtifactSkill Read(global::PBViewUserArtifactSkill obj, global::ProtoBuf.ProtoReader reader)
+    public static global::view.PBViewUserArtifactSkill Read(global::view.PBViewUserArtifactSkill obj, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         if (field == 1)
         {
-          if (obj == null) { obj = new global::PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
           obj.gid = reader.ReadInt32(); obj.gidSpecified = true;
           continue;
         }
         if (field == 2)
         {
-          if (obj == null) { obj = new global::PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
           obj.level = reader.ReadInt32(); obj.levelSpecified = true;
           continue;
         }
-        if (obj == null) { obj = new global::PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
+        if (obj == null) { obj = new global::view.PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
         reader.AppendExtensionData(obj);
       }
-      if (obj == null) { obj = new global::PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
+      if (obj == null) { obj = new global::view.PBViewUserArtifactSkill(); ProtoReader.NoteObject((object) obj, reader); }
       return obj;
     }
     

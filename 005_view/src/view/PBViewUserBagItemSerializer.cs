@@ -5,11 +5,11 @@ namespace view
 {
   public class PBViewUserBagItemSerializer
   {
-    public static void Write(global::PBViewUserBagItem obj, global::ProtoBuf.ProtoWriter writer)
+    public static void Write(global::view.PBViewUserBagItem obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (obj.GetType() != typeof(global::PBViewUserBagItem))
+      if (obj.GetType() != typeof(global::view.PBViewUserBagItem))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewUserBagItem), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.id, writer);
@@ -20,33 +20,33 @@ namespace view
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    public static global::PBViewUserBagItem Read(global::PBViewUserBagItem obj, global::ProtoBuf.ProtoReader reader)
+    public static global::view.PBViewUserBagItem Read(global::view.PBViewUserBagItem obj, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
       {
         if (field == 1)
         {
-          if (obj == null) { obj = new global::PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
           obj.id = reader.ReadInt64();
           continue;
         }
         if (field == 2)
         {
-          if (obj == null) { obj = new global::PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
           obj.gid = reader.ReadInt32();
           continue;
         }
         if (field == 3)
         {
-          if (obj == null) { obj = new global::PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
           obj.count = reader.ReadInt32();
           continue;
         }
-        if (obj == null) { obj = new global::PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
+        if (obj == null) { obj = new global::view.PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
         reader.AppendExtensionData(obj);
       }
-      if (obj == null) { obj = new global::PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
+      if (obj == null) { obj = new global::view.PBViewUserBagItem(); ProtoReader.NoteObject((object) obj, reader); }
       return obj;
     }
     

@@ -7,11 +7,11 @@ namespace view
 {
   public class PBViewUserBagSerializer
   {
-    public static void Write(global::PBViewUserBag obj, global::ProtoBuf.ProtoWriter writer)
+    public static void Write(global::view.PBViewUserBag obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if (obj.GetType() != typeof(global::PBViewUserBag))
+      if (obj.GetType() != typeof(global::view.PBViewUserBag))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewUserBag), obj.GetType());
+        throw new global::System.InvalidOperationException("Unexpected sub-type: " + obj.GetType().FullName);
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.capacity, writer);
@@ -29,7 +29,7 @@ namespace view
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    public static global::PBViewUserBag Read(global::PBViewUserBag obj, global::ProtoBuf.ProtoReader reader)
+    public static global::view.PBViewUserBag Read(global::view.PBViewUserBag obj, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
@@ -37,29 +37,29 @@ namespace view
         int fieldNumber;
         if (field == 1)
         {
-          if (obj == null) { obj = new global::PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
           obj.capacity = reader.ReadInt32();
           continue;
         }
         if (field == 2)
         {
-          if (obj == null) { obj = new global::PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
+          if (obj == null) { obj = new global::view.PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
           List<PBViewUserBagItem> items = obj.items;
           if (items == null) items = new List<PBViewUserBagItem>();
           fieldNumber = reader.FieldNumber;
           do {
             global::System.Collections.Generic.List<PBViewUserBagItem> target = items;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::PBViewUserBagItem item = global::view.PBViewUserBagItemSerializer.Read(null, reader);
+            global::view.PBViewUserBagItem item = global::view.PBViewUserBagItemSerializer.Read(null, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             target.Add(item);
           } while (reader.TryReadFieldHeader(fieldNumber));
           continue;
         }
-        if (obj == null) { obj = new global::PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
+        if (obj == null) { obj = new global::view.PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
         reader.AppendExtensionData(obj);
       }
-      if (obj == null) { obj = new global::PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
+      if (obj == null) { obj = new global::view.PBViewUserBag(); ProtoReader.NoteObject((object) obj, reader); }
       return obj;
     }
     

@@ -9,7 +9,7 @@ namespace view {
         
         public static void Write(PBViewUserBossWar a, ProtoBuf.ProtoWriter b) {
             if ((a.GetType() != typeof(view.PBViewUserBossWar))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewUserBossWar), a.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             }
             if (a.dpsSpecified) {
                 int dps = a.dps;

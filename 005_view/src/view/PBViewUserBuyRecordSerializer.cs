@@ -7,7 +7,7 @@ namespace view {
         
         public static void Write(PBViewUserBuyRecord a, ProtoBuf.ProtoWriter b) {
             if ((a.GetType() != typeof(view.PBViewUserBuyRecord))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewUserBuyRecord), a.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             }
             if (a.gidSpecified) {
                 int gid = a.gid;

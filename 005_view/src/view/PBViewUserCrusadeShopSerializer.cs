@@ -9,7 +9,7 @@ namespace view {
         
         public static void Write(PBViewUserCrusadeShop a, ProtoBuf.ProtoWriter b) {
             if ((a.GetType() != typeof(view.PBViewUserCrusadeShop))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewUserCrusadeShop), a.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             }
             if (a.leftRefreshTimeSpecified) {
                 int leftRefreshTime = a.leftRefreshTime;

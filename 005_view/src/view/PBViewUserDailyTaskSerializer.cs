@@ -7,7 +7,7 @@ namespace view {
         
         public static void Write(PBViewUserDailyTask a, ProtoBuf.ProtoWriter b) {
             if ((a.GetType() != typeof(view.PBViewUserDailyTask))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewUserDailyTask), a.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             }
             if (a.userIdSpecified) {
                 long userId = a.userId;

@@ -9,7 +9,7 @@ namespace view {
         
         public static void Write(PBViewUserGemShop a, ProtoBuf.ProtoWriter b) {
             if ((a.GetType() != typeof(view.PBViewUserGemShop))) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(view.PBViewUserGemShop), a.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             }
             if (a.leftRefreshTimeSpecified) {
                 int leftRefreshTime = a.leftRefreshTime;

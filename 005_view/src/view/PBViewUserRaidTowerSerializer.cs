@@ -2,35 +2,35 @@ namespace view {
     public class PBViewUserRaidTowerSerializer {
 
         public static void Write(global::view.PBViewUserRaidTower obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserRaidTower)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewUserRaidTower),((object)(obj)).GetType());
+            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserRaidTower)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)(obj)).GetType().FullName);
             if (obj.userIdSpecified)
             {
                 long value = obj.userId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
             if (obj.fightGidSpecified)
             {
                 int value = obj.fightGid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.isFinishedSpecified)
             {
                 bool value = obj.isFinished;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
             if (obj.sweepFreshTimeSpecified)
             {
                 long value = obj.sweepFreshTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
             if (obj.sweepCountSpecified)
             {
                 int value = obj.sweepCount;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);

@@ -2,23 +2,23 @@ namespace view {
     public class PBViewUserRuneSerializer {
 
         public static void Write(global::view.PBViewUserRune obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserRune)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewUserRune),((object)(obj)).GetType());
+            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserRune)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)(obj)).GetType().FullName);
             if (obj.userIdSpecified)
             {
                 long value = obj.userId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
             if (obj.runeGidSpecified)
             {
                 int value = obj.runeGid;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.qualitySpecified)
             {
                 int value = obj.quality;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);

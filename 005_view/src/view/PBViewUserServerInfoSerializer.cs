@@ -2,7 +2,7 @@ namespace view {
     public class PBViewUserServerInfoSerializer {
 
         public static void Write(global::view.PBViewUserServerInfo obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserServerInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewUserServerInfo),((object)(obj)).GetType());
+            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserServerInfo)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)(obj)).GetType().FullName);
             if (obj.serverIdSpecified)
             {
                 string value = obj.serverId;
@@ -33,7 +33,7 @@ namespace view {
             if (obj.serverIdIntSpecified)
             {
                 int value = obj.serverIdInt;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);

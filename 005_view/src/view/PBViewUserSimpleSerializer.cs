@@ -2,11 +2,11 @@ namespace view {
     public class PBViewUserSimpleSerializer {
 
         public static void Write(global::view.PBViewUserSimple obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserSimple)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::view.PBViewUserSimple),((object)(obj)).GetType());
+            if (((object)(obj)).GetType() != typeof(global::view.PBViewUserSimple)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)(obj)).GetType().FullName);
             if (obj.idSpecified)
             {
                 long value = obj.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
             if (obj.nameSpecified)
@@ -30,13 +30,13 @@ namespace view {
             if (obj.iconSpecified)
             {
                 int value = obj.icon;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.vipSpecified)
             {
                 bool value = obj.vip;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
             if (obj.addressSpecified)
@@ -51,13 +51,13 @@ namespace view {
             if (obj.levelSpecified)
             {
                 int value = obj.level;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.lastLoginTimeSpecified)
             {
                 int value = obj.lastLoginTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.emailSpecified)
@@ -72,13 +72,13 @@ namespace view {
             if (obj.reg_finishedSpecified)
             {
                 bool value = obj.reg_finished;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
             if (obj.tutorial_finishedSpecified)
             {
                 bool value = obj.tutorial_finished;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
             if (obj.serverIdSpecified)
@@ -102,49 +102,49 @@ namespace view {
             if (obj.isSetNameSpecified)
             {
                 bool value = obj.isSetName;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
             if (obj.isRobotSpecified)
             {
                 bool value = obj.isRobot;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
             if (obj.allianceIdSpecified)
             {
                 long value = obj.allianceId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
             if (obj.vipLevelSpecified)
             {
                 int value = obj.vipLevel;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.renameWaitTimeSpecified)
             {
                 long value = obj.renameWaitTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
             if (obj.xpSpecified)
             {
                 int value = obj.xp;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.sexSpecified)
             {
                 int value = obj.sex;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.destinySpecified)
             {
                 int value = obj.destiny;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             if (obj.allianceNameSpecified)
@@ -159,7 +159,7 @@ namespace view {
             if (obj.isActiveSpecified)
             {
                 bool value = obj.isActive;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(90, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(90, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -536,7 +536,7 @@ namespace view {
     public class PBViewUserSimpleUserSexSerializer {
 
         public static void Write(global::view.PBViewUserSimple.UserSex value, global::ProtoBuf.ProtoWriter writer){
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (value == view.PBViewUserSimple.UserSex.Man) global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
             else if (value == view.PBViewUserSimple.UserSex.Woman) global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
             else if (value == view.PBViewUserSimple.UserSex.Other) global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);

@@ -7,22 +7,22 @@ namespace view
 {
     public class PBViewMailTransferContentPairSerializer
     {
-        public static void Write(global::PBViewMailTransferContent.Pair instance, ProtoWriter dest)
+        public static void Write(global::view.PBViewMailTransferContent.Pair instance, ProtoWriter dest)
         {
-            if (object.ReferenceEquals(instance.GetType(),typeof(global::PBViewMailTransferContent.Pair))) { } else { TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewMailTransferContent.Pair), instance.GetType()); }
+            if (object.ReferenceEquals(instance.GetType(),typeof(global::view.PBViewMailTransferContent.Pair))) { } else { throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName); }
             int tmp245 = instance.key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp245, dest);
             if (instance.valueIntSpecified)
             {
                 int tmp248 = instance.valueInt;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp248, dest);
             } // if (instance.valueIntSpecified)
             if (instance.valueLongSpecified)
             {
                 long tmp250 = instance.valueLong;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp250, dest);
             } // if (instance.valueLongSpecified)
             if (instance.valueDoubleSpecified)
@@ -53,7 +53,7 @@ namespace view
                     List<int> tmp259 = list;
                     foreach (var item in tmp259)
                     {
-                        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(item, dest);
                     } // foreach (var item in tmp259)
                 } // if (list != null)
@@ -119,10 +119,10 @@ namespace view
                 } // if (list != null)
             }
             {
-                List<global::PBViewMailTransferContent.Pair> list = instance.valuePair;
+                List<global::view.PBViewMailTransferContent.Pair> list = instance.valuePair;
                 if (list != null)
                 {
-                    List<global::PBViewMailTransferContent.Pair> tmp276 = list;
+                    List<global::view.PBViewMailTransferContent.Pair> tmp276 = list;
                     foreach (var item in tmp276)
                     {
                         ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
@@ -135,7 +135,7 @@ namespace view
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        public static global::PBViewMailTransferContent.Pair Read(global::PBViewMailTransferContent.Pair instance, ProtoReader source)
+        public static global::view.PBViewMailTransferContent.Pair Read(global::view.PBViewMailTransferContent.Pair instance, ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -145,7 +145,7 @@ namespace view
                     case 1:
                         {
                             // key
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             int tmp284 = source.ReadInt32();
                             // key
@@ -154,7 +154,7 @@ namespace view
                     case 2:
                         {
                             // valueInt
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             int tmp287 = source.ReadInt32();
                             // valueInt
@@ -164,7 +164,7 @@ namespace view
                     case 3:
                         {
                             // valueLong
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             long tmp289 = source.ReadInt64();
                             // valueLong
@@ -174,7 +174,7 @@ namespace view
                     case 4:
                         {
                             // valueDouble
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             double tmp291 = source.ReadDouble();
                             // valueDouble
@@ -184,7 +184,7 @@ namespace view
                     case 5:
                         {
                             // valueFloat
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             float tmp293 = source.ReadSingle();
                             // valueFloat
@@ -194,7 +194,7 @@ namespace view
                     case 6:
                         {
                             // valueString
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             string tmp295 = source.ReadString();
                             if (tmp295 != null) {
@@ -204,7 +204,7 @@ namespace view
                         } break;
                     case 7:
                         {
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             List<int> tmp297 = instance.valueIntArray;
                             if (tmp297 == null)
@@ -223,11 +223,11 @@ namespace view
                             else
                             {
                                 SubItemToken tmp301 = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     int tmp300 = source.ReadInt32();
                                     tmp297.Add(tmp300);
-                                } // while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                } // while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 ProtoReader.EndSubItem(tmp301, source);
                             } // else
                         }
@@ -235,15 +235,15 @@ namespace view
                     case 8:
                         {
                             // summary
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
-                            global::PBBattleSummaryMessage oldVal302 = instance.summary;
+                            global::view.PBBattleSummaryMessage oldVal302 = instance.summary;
                             SubItemToken tmp303 = ProtoReader.StartSubItem(source);
                             // oldVal302
-                            global::PBBattleSummaryMessage tmp306 = PBBattleSummaryMessageSerializer.Read(instance.summary, source);
+                            global::view.PBBattleSummaryMessage tmp306 = PBBattleSummaryMessageSerializer.Read(instance.summary, source);
                             ProtoReader.EndSubItem(tmp303, source);
                             // summary
-                            global::PBBattleSummaryMessage tmp307 = tmp306;
+                            global::view.PBBattleSummaryMessage tmp307 = tmp306;
                             if (tmp307 != null) {
                                 instance.summary = tmp307;
                             } // if (tmp307 != null)
@@ -251,7 +251,7 @@ namespace view
                     case 9:
                         {
                             // playback
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             VALRORIO.Data.PlaybackData oldVal308 = instance.playback;
                             SubItemToken tmp309 = ProtoReader.StartSubItem(source);
@@ -266,7 +266,7 @@ namespace view
                         } break;
                     case 10:
                         {
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             List<PBViewReward> tmp314 = instance.reward;
                             if (tmp314 == null)
@@ -289,7 +289,7 @@ namespace view
                     case 11:
                         {
                             // userSimpleView
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             PBViewUserSimple oldVal322 = instance.userSimpleView;
                             SubItemToken tmp323 = ProtoReader.StartSubItem(source);
@@ -304,7 +304,7 @@ namespace view
                         } break;
                     case 12:
                         {
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             List<string> tmp328 = instance.valueStringArray;
                             if (tmp328 == null)
@@ -323,12 +323,12 @@ namespace view
                         break;
                     case 15:
                         {
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
-                            List<global::PBViewMailTransferContent.Pair> tmp333 = instance.valuePair;
+                            List<global::view.PBViewMailTransferContent.Pair> tmp333 = instance.valuePair;
                             if (tmp333 == null)
                             {
-                                tmp333 = new List<global::PBViewMailTransferContent.Pair>();
+                                tmp333 = new List<global::view.PBViewMailTransferContent.Pair>();
                             } // if (tmp333 == null)
                             {
                                 int tmp336 = source.FieldNumber;
@@ -336,7 +336,7 @@ namespace view
                                 {
                                     SubItemToken tmp339 = ProtoReader.StartSubItem(source);
                                     // item
-                                    global::PBViewMailTransferContent.Pair tmp340 = Read(null, source);
+                                    global::view.PBViewMailTransferContent.Pair tmp340 = Read(null, source);
                                     ProtoReader.EndSubItem(tmp339, source);
                                     tmp333.Add(tmp340);
                                 } while (source.TryReadFieldHeader(tmp336));
@@ -345,7 +345,7 @@ namespace view
                         break;
                     default:
                         {
-                            if (instance == null) instance = new global::PBViewMailTransferContent.Pair();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.Pair();
                             ProtoReader.NoteObject(instance, source);
                             source.AppendExtensionData(instance);
                         } break;
@@ -353,7 +353,7 @@ namespace view
             } // while ((field = source.ReadFieldHeader()) > 0)
             if (instance == null)
             {
-                instance = new global::PBViewMailTransferContent.Pair();
+                instance = new global::view.PBViewMailTransferContent.Pair();
                 ProtoReader.NoteObject(instance, source);
             } // if (instance == null)
             return instance;

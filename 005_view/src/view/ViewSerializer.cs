@@ -12,7 +12,7 @@ namespace view
 		{
 			ProtoBuf.ProtoWriter writer = dest;
 			PBViewRedEnvelopForAlliance self = obj;
-			if ((object)self.GetType() != (object)typeof(PBViewRedEnvelopForAlliance)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewRedEnvelopForAlliance), self.GetType());
+			if ((object)self.GetType() != (object)typeof(PBViewRedEnvelopForAlliance)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + self.GetType().FullName);
 			if (self.idSpecified)
 			{
 				long val = self.id;
@@ -186,7 +186,7 @@ namespace view
 		{
 			ProtoBuf.ProtoWriter writer = dest;
 			PBViewRankItem self = obj;
-			if ((object)self.GetType() != (object)typeof(PBViewRankItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewRankItem), self.GetType());
+			if ((object)self.GetType() != (object)typeof(PBViewRankItem)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + self.GetType().FullName);
 			if (self.idSpecified)
 			{
 				long val = self.id;
@@ -304,7 +304,7 @@ namespace view
 		{
 			ProtoBuf.ProtoWriter writer = dest;
 			PBViewPVPRankItem self = obj;
-			if ((object)self.GetType() != (object)typeof(PBViewPVPRankItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewPVPRankItem), self.GetType());
+			if ((object)self.GetType() != (object)typeof(PBViewPVPRankItem)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + self.GetType().FullName);
 			if (self.idSpecified)
 			{
 				long val = self.id;
@@ -392,7 +392,7 @@ namespace view
 		{
 			ProtoBuf.ProtoWriter writer = dest;
 			PBViewRaidTowerRankItem self = obj;
-			if ((object)self.GetType() != (object)typeof(PBViewRaidTowerRankItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewRaidTowerRankItem), self.GetType());
+			if ((object)self.GetType() != (object)typeof(PBViewRaidTowerRankItem)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + self.GetType().FullName);
 			if (self.idSpecified)
 			{
 				long val = self.id;
@@ -491,7 +491,7 @@ namespace view
 		{
 			ProtoBuf.ProtoWriter writer = dest;
 			PBViewPVPSimple self = obj;
-			if ((object)self.GetType() != (object)typeof(PBViewPVPSimple)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewPVPSimple), self.GetType());
+			if ((object)self.GetType() != (object)typeof(PBViewPVPSimple)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + self.GetType().FullName);
 			if (self.uidSpecified)
 			{
 				long val = self.uid;
@@ -608,7 +608,7 @@ namespace view
 		{
 			ProtoBuf.ProtoWriter writer = dest;
 			PBViewRaidInstance self = obj;
-			if ((object)self.GetType() != (object)typeof(PBViewRaidInstance)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBViewRaidInstance), self.GetType());
+			if ((object)self.GetType() != (object)typeof(PBViewRaidInstance)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + self.GetType().FullName);
 			if (self.instances != null)
 			{
 				System.Collections.Generic.List<PBViewSingleRaidInstance> valList = self.instances;

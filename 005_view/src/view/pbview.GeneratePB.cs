@@ -10,7 +10,7 @@ namespace view
         {
             if (guide.GetType() != typeof(PBViewUserGuide))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserGuide), guide.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + guide.GetType().FullName);
             }
             if (guide.userIdSpecified)
             {
@@ -152,7 +152,7 @@ namespace view
         {
             if (herosSimple.GetType() != typeof(PBViewUserHerosSimple))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserHerosSimple), herosSimple.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + herosSimple.GetType().FullName);
             }
             if (herosSimple.uidSpecified)
             {
@@ -233,7 +233,7 @@ namespace view
         {
             if (inviteCode.GetType() != typeof(PBViewUserInviteCode))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserInviteCode), inviteCode.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + inviteCode.GetType().FullName);
             }
             if (inviteCode.inviteCodeSpecified)
             {
@@ -305,7 +305,7 @@ namespace view
         {
             if (loopReward.GetType() != typeof(PBViewUserLoopReward))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserLoopReward), loopReward.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + loopReward.GetType().FullName);
             }
             if (loopReward.userIdSpecified)
             {
@@ -486,7 +486,7 @@ namespace view
         {
             if (rewardArray.GetType() != typeof(PBViewUserLoopReward.RewardArray))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBViewUserLoopReward.RewardArray), rewardArray.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + rewardArray.GetType().FullName);
             }
             List<PBViewReward> rewards = rewardArray.reward;
             if (rewards != null)

@@ -7,14 +7,14 @@ namespace view
 {
     public class PBViewMailTransferContentStorageContentSerializer
     {
-        public static void Write(global::PBViewMailTransferContent.StorageContent instance, ProtoWriter dest)
+        public static void Write(global::view.PBViewMailTransferContent.StorageContent instance, ProtoWriter dest)
         {
-            if (object.ReferenceEquals(instance.GetType(),typeof(global::PBViewMailTransferContent.StorageContent))) { } else { TypeModel.ThrowUnexpectedSubtype(typeof(global::PBViewMailTransferContent.StorageContent), instance.GetType()); }
+            if (object.ReferenceEquals(instance.GetType(),typeof(global::view.PBViewMailTransferContent.StorageContent))) { } else { throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName); }
             {
-                List<global::PBViewMailTransferContent.Pair> list = instance.data;
+                List<global::view.PBViewMailTransferContent.Pair> list = instance.data;
                 if (list != null)
                 {
-                    List<global::PBViewMailTransferContent.Pair> tmp122 = list;
+                    List<global::view.PBViewMailTransferContent.Pair> tmp122 = list;
                     foreach (var item in tmp122)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -27,7 +27,7 @@ namespace view
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        public static global::PBViewMailTransferContent.StorageContent Read(global::PBViewMailTransferContent.StorageContent instance, ProtoReader source)
+        public static global::view.PBViewMailTransferContent.StorageContent Read(global::view.PBViewMailTransferContent.StorageContent instance, ProtoReader source)
         {
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
@@ -36,12 +36,12 @@ namespace view
                 {
                     case 1:
                         {
-                            if (instance == null) instance = new global::PBViewMailTransferContent.StorageContent();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.StorageContent();
                             ProtoReader.NoteObject(instance, source);
-                            List<global::PBViewMailTransferContent.Pair> tmp129 = instance.data;
+                            List<global::view.PBViewMailTransferContent.Pair> tmp129 = instance.data;
                             if (tmp129 == null)
                             {
-                                tmp129 = new List<global::PBViewMailTransferContent.Pair>();
+                                tmp129 = new List<global::view.PBViewMailTransferContent.Pair>();
                             } // if (tmp129 == null)
                             {
                                 int tmp131 = source.FieldNumber;
@@ -49,7 +49,7 @@ namespace view
                                 {
                                     SubItemToken tmp134 = ProtoReader.StartSubItem(source);
                                     // item
-                                    global::PBViewMailTransferContent.Pair tmp135 = view.PBViewMailTransferContentPairSerializer.Read(null, source);
+                                    global::view.PBViewMailTransferContent.Pair tmp135 = view.PBViewMailTransferContentPairSerializer.Read(null, source);
                                     ProtoReader.EndSubItem(tmp134, source);
                                     tmp129.Add(tmp135);
                                 } while (source.TryReadFieldHeader(tmp131));
@@ -58,7 +58,7 @@ namespace view
                         break;
                     default:
                         {
-                            if (instance == null) instance = new global::PBViewMailTransferContent.StorageContent();
+                            if (instance == null) instance = new global::view.PBViewMailTransferContent.StorageContent();
                             ProtoReader.NoteObject(instance, source);
                             source.AppendExtensionData(instance);
                         } break;
@@ -66,7 +66,7 @@ namespace view
             } // while ((field = source.ReadFieldHeader()) > 0)
             if (instance == null)
             {
-                instance = new global::PBViewMailTransferContent.StorageContent();
+                instance = new global::view.PBViewMailTransferContent.StorageContent();
                 ProtoReader.NoteObject(instance, source);
             } // if (instance == null)
             return instance;

@@ -7,11 +7,11 @@ namespace view
     {
         public static void Write(PBViewMonthCard instance, ProtoWriter dest)
         {
-            if (object.ReferenceEquals(instance.GetType(),typeof(PBViewMonthCard))) { } else { TypeModel.ThrowUnexpectedSubtype(typeof(PBViewMonthCard), instance.GetType()); }
+            if (object.ReferenceEquals(instance.GetType(),typeof(PBViewMonthCard))) { } else { throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName); }
             if (instance.surplusDaysSpecified)
             {
                 int tmp24 = instance.surplusDays;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp24, dest);
             } // if (instance.surplusDaysSpecified)
             ProtoWriter.AppendExtensionData(instance, dest);

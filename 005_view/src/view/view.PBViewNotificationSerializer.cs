@@ -9,7 +9,7 @@ namespace view
     {
         public static void Write(PBViewNotification instance, ProtoWriter dest)
         {
-            if (object.ReferenceEquals(instance.GetType(),typeof(PBViewNotification))) { } else { TypeModel.ThrowUnexpectedSubtype(typeof(PBViewNotification), instance.GetType()); }
+            if (object.ReferenceEquals(instance.GetType(),typeof(PBViewNotification))) { } else { throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName); }
             if (instance.titleSpecified)
             {
                 string tmp89 = instance.title;
@@ -31,13 +31,13 @@ namespace view
             if (instance.sendTimeSpecified)
             {
                 long tmp93 = instance.sendTime;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp93, dest);
             } // if (instance.sendTimeSpecified)
             if (instance.typeSpecified)
             {
                 int tmp96 = instance.type;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp96, dest);
             } // if (instance.typeSpecified)
             {

@@ -1,26 +1,26 @@
 namespace VALRORIO.Data {
   public class PlaybackDataSerializer {
     public static void Write(PlaybackData instance, global::ProtoBuf.ProtoWriter dest) {
-      if (instance.GetType() != typeof(PlaybackData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlaybackData), instance.GetType());
+      if (instance.GetType() != typeof(PlaybackData)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 
 
       if (instance.versionIdSpecified) {
         int __val = instance.versionId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
 
       if (instance.configVersionIdSpecified) {
         int __val = instance.configVersionId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
 
       if (instance.randomSeedSpecified) {
         int __val = instance.randomSeed;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
@@ -28,7 +28,7 @@ namespace VALRORIO.Data {
       if (instance.leftArmyData != null) {
         var _x = (global::System.Collections.Generic.List<int>)instance.leftArmyData;
         foreach (int __item in _x) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32((int)__item, dest);
         }
       }
@@ -37,7 +37,7 @@ namespace VALRORIO.Data {
       if (instance.rightArmyData != null) {
         var _x = (global::System.Collections.Generic.List<int>)instance.rightArmyData;
         foreach (int __item in _x) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32((int)__item, dest);
         }
       }
@@ -46,7 +46,7 @@ namespace VALRORIO.Data {
       if (instance.manipulationsData != null) {
         var _x = (global::System.Collections.Generic.List<int>)instance.manipulationsData;
         foreach (int __item in _x) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32((int)__item, dest);
         }
       }
@@ -54,7 +54,7 @@ namespace VALRORIO.Data {
 
       if (instance.modeSpecified) {
         int __val = instance.mode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
@@ -109,7 +109,7 @@ namespace VALRORIO.Data {
               } while (source.TryReadFieldHeader(fieldNumber));
             } else {
               global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                 _v5.Add((int)source.ReadInt32());
               global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
             }
@@ -125,7 +125,7 @@ namespace VALRORIO.Data {
               } while (source.TryReadFieldHeader(fieldNumber));
             } else {
               global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                 _v6.Add((int)source.ReadInt32());
               global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
             }
@@ -141,7 +141,7 @@ namespace VALRORIO.Data {
               } while (source.TryReadFieldHeader(fieldNumber));
             } else {
               global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                 _v7.Add((int)source.ReadInt32());
               global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
             }

@@ -1,19 +1,19 @@
 namespace com.zenmera.highlordserver.proto.chat {
   public class PBChatViewMessagePBMessageSerializer {
     public static void Write(PBChatViewMessage.PBMessage instance, global::ProtoBuf.ProtoWriter dest) {
-      if (instance.GetType() != typeof(PBChatViewMessage.PBMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatViewMessage.PBMessage), instance.GetType());
+      if (instance.GetType() != typeof(PBChatViewMessage.PBMessage)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 
 
       if (instance.idSpecified) {
         long __val = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64((long)__val, dest);
       }
 
 
       if (instance.typeSpecified) {
         int __val = instance.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
@@ -38,14 +38,14 @@ namespace com.zenmera.highlordserver.proto.chat {
 
       if (instance.roomTypeSpecified) {
         int __val = instance.roomType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)__val, dest);
       }
 
 
       if (instance.sendTimeSpecified) {
         long __val = instance.sendTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64((long)__val, dest);
       }
 
@@ -124,7 +124,7 @@ namespace com.zenmera.highlordserver.proto.chat {
 
   public class PBChatViewMessagePBMessageContentSerializer {
     public static void Write(PBChatViewMessage.PBMessageContent instance, global::ProtoBuf.ProtoWriter dest) {
-      if (instance.GetType() != typeof(PBChatViewMessage.PBMessageContent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatViewMessage.PBMessageContent), instance.GetType());
+      if (instance.GetType() != typeof(PBChatViewMessage.PBMessageContent)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + instance.GetType().FullName);
 
 
       if (instance.data != null) {
@@ -172,7 +172,7 @@ namespace com.zenmera.highlordserver.proto.chat {
 
   public class PBChatViewMessageRoomTypeSerializer {
     public static void Write(PBChatViewMessage.RoomType instance, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (instance) {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);

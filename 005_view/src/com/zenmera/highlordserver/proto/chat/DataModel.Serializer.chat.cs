@@ -6,7 +6,7 @@ namespace com.zenmera.highlordserver.proto.chat
         {
             if (((object)(____value.GetType()) != (object)(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatSyncMessage))))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatSyncMessage), ____value.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ____value.GetType().FullName);
             }
             global::com.zenmera.highlordserver.proto.chat.PBChatSyncMessage.PBRequest ___request = ____value.request;
             if ((___request != null))
@@ -146,7 +146,7 @@ namespace com.zenmera.highlordserver.proto.chat
         {
             if (((object)(____value.GetType()) != (object)(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatSyncMessage.PBRequest))))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatSyncMessage.PBRequest), ____value.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ____value.GetType().FullName);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(____value, ____writer);
         }
@@ -186,7 +186,7 @@ namespace com.zenmera.highlordserver.proto.chat
         {
             if (((object)(____value.GetType()) != (object)(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatSyncMessage.PBResponse))))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatSyncMessage.PBResponse), ____value.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ____value.GetType().FullName);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(____value, ____writer);
         }
@@ -226,7 +226,7 @@ namespace com.zenmera.highlordserver.proto.chat
         {
             if (((object)(____value.GetType()) != (object)(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatViewMessage))))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatViewMessage), ____value.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ____value.GetType().FullName);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(____value, ____writer);
         }
@@ -320,7 +320,7 @@ namespace com.zenmera.highlordserver.proto.chat
         {
             if (((object)(____value.GetType()) != (object)(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatViewMessage.MessagePair))))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatViewMessage.MessagePair), ____value.GetType());
+                throw new global::System.InvalidOperationException("Unexpected sub-type: " + ____value.GetType().FullName);
             }
             int ___key = ____value.key;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ____writer);
@@ -367,12 +367,12 @@ namespace com.zenmera.highlordserver.proto.chat
                     global::ProtoBuf.ProtoWriter.WriteInt32(_item, ____writer);
                 }
             }
-            global::com.zenmera.highlordserver.proto.view.PBBattleSummaryMessage ___summary = ____value.summary;
+            global::view.PBBattleSummaryMessage ___summary = ____value.summary;
             if ((___summary != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, ____writer);
                 global::ProtoBuf.SubItemToken _subItemToken1 = global::ProtoBuf.ProtoWriter.StartSubItem(___summary, ____writer);
-                global::com.zenmera.highlordserver.proto.view.PBBattleSummaryMessageSerializer.Write(___summary, ____writer);
+                global::view.PBBattleSummaryMessageSerializer.Write(___summary, ____writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_subItemToken1, ____writer);
             }
             global::VALRORIO.Data.PlaybackData ___playback = ____value.playback;
@@ -383,14 +383,14 @@ namespace com.zenmera.highlordserver.proto.chat
                 global::VALRORIO.Data.PlaybackDataSerializer.Write(___playback, ____writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(_subItemToken2, ____writer);
             }
-            System.Collections.Generic.List<global::com.zenmera.highlordserver.proto.view.PBViewReward> ___reward = ____value.reward;
+            System.Collections.Generic.List<global::view.PBViewReward> ___reward = ____value.reward;
             if ((___reward != null))
             {
-                foreach (global::com.zenmera.highlordserver.proto.view.PBViewReward _item in ___reward)
+                foreach (global::view.PBViewReward _item in ___reward)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, ____writer);
                     global::ProtoBuf.SubItemToken _subItemToken3 = global::ProtoBuf.ProtoWriter.StartSubItem(_item, ____writer);
-                    global::com.zenmera.highlordserver.proto.view.PBViewRewardSerializer.Write(_item, ____writer);
+                    global::view.PBViewRewardSerializer.Write(_item, ____writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(_subItemToken3, ____writer);
                 }
             }
@@ -524,9 +524,9 @@ namespace com.zenmera.highlordserver.proto.chat
                             ____value = new global::com.zenmera.highlordserver.proto.chat.PBChatViewMessage.MessagePair();
                             global::ProtoBuf.ProtoReader.NoteObject(____value, ____reader);
                         }
-                        global::com.zenmera.highlordserver.proto.view.PBBattleSummaryMessage ___summary = ____value.summary;
+                        global::view.PBBattleSummaryMessage ___summary = ____value.summary;
                         global::ProtoBuf.SubItemToken _subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(____reader);
-                        global::com.zenmera.highlordserver.proto.view.PBBattleSummaryMessage __value9 = global::com.zenmera.highlordserver.proto.view.PBBattleSummaryMessageSerializer.Read(___summary, ____reader);
+                        global::view.PBBattleSummaryMessage __value9 = global::view.PBBattleSummaryMessageSerializer.Read(___summary, ____reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(_subItemToken1, ____reader);
                         if ((__value9 != null))
                         {
@@ -558,16 +558,16 @@ namespace com.zenmera.highlordserver.proto.chat
                             ____value = new global::com.zenmera.highlordserver.proto.chat.PBChatViewMessage.MessagePair();
                             global::ProtoBuf.ProtoReader.NoteObject(____value, ____reader);
                         }
-                        System.Collections.Generic.List<global::com.zenmera.highlordserver.proto.view.PBViewReward> __valueEnumerableList11 = ____value.reward;
+                        System.Collections.Generic.List<global::view.PBViewReward> __valueEnumerableList11 = ____value.reward;
                         if ((__valueEnumerableList11 == null)) {
-                            __valueEnumerableList11 = new System.Collections.Generic.List<global::com.zenmera.highlordserver.proto.view.PBViewReward>();
+                            __valueEnumerableList11 = new System.Collections.Generic.List<global::view.PBViewReward>();
                         }
                         int _fieldNumberRepeated11 = default(int);
                         _fieldNumberRepeated11 = ____reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<global::com.zenmera.highlordserver.proto.view.PBViewReward> _valueList11 = __valueEnumerableList11;
+                            System.Collections.Generic.List<global::view.PBViewReward> _valueList11 = __valueEnumerableList11;
                             global::ProtoBuf.SubItemToken _subItemToken3 = global::ProtoBuf.ProtoReader.StartSubItem(____reader);
-                            global::com.zenmera.highlordserver.proto.view.PBViewReward __value11 = global::com.zenmera.highlordserver.proto.view.PBViewRewardSerializer.Read(default(global::com.zenmera.highlordserver.proto.view.PBViewReward), ____reader);
+                            global::view.PBViewReward __value11 = global::view.PBViewRewardSerializer.Read(default(global::view.PBViewReward), ____reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(_subItemToken3, ____reader);
                             _valueList11.Add(__value11);
                         }

@@ -2,7 +2,7 @@ namespace com.zenmera.highlordserver.proto.chat {
   public class PBChatBaseMessageSerializer {
     public static void Write(global::com.zenmera.highlordserver.proto.chat.PBChatBaseMessage instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBaseMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBaseMessage), ((object)instance).GetType());
+      if (((object)instance).GetType() != typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBaseMessage)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)instance).GetType().FullName);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::com.zenmera.highlordserver.proto.chat.PBChatBaseMessage.Action action = instance.action;
       switch (action) {

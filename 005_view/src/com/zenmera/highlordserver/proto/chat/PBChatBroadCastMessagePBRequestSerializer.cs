@@ -2,7 +2,7 @@ namespace com.zenmera.highlordserver.proto.chat {
   public class PBChatBroadCastMessagePBRequestSerializer {
     public static void Write(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage.PBRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage.PBRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage.PBRequest), ((object)instance).GetType());
+      if (((object)instance).GetType() != typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage.PBRequest)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)instance).GetType().FullName);
       if (instance.targetIdSpecified) {
         long targetId = instance.targetId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -2,7 +2,7 @@ namespace com.zenmera.highlordserver.proto.chat {
   public class PBChatBroadCastMessageSerializer {
     public static void Write(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object)instance).GetType() != typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage), ((object)instance).GetType());
+      if (((object)instance).GetType() != typeof(global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage)) throw new global::System.InvalidOperationException("Unexpected sub-type: " + ((object)instance).GetType().FullName);
       global::com.zenmera.highlordserver.proto.chat.PBChatBroadCastMessage.PBRequest request = instance.request;
       if (request != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
