@@ -1,0 +1,13 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace config
+{
+
+    [global::ProtoBuf.ProtoContract(Name = @"PBTargetGroup")]
+    public enum PBTargetGroup
+    {
+        [global::ProtoBuf.ProtoEnum(Name = @"enemy", Value = 0)]
+        enemy = 0
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006
