@@ -19,28 +19,28 @@ namespace view
 			set { _leftWin = value; }
 		}
 		private readonly List<int> _leftDead = new List<int>();
-		[ProtoMember(2, Name=@"leftDead", DataFormat = DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+		[ProtoMember(2, Name=@"leftDead", DataFormat = DataFormat.TwosComplement)]
 		public List<int> leftDead
 		{
 			get { return _leftDead; }
 		}
 	
 		private readonly List<int> _rightDead = new List<int>();
-		[ProtoMember(3, Name=@"rightDead", DataFormat = DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+		[ProtoMember(3, Name=@"rightDead", DataFormat = DataFormat.TwosComplement)]
 		public List<int> rightDead
 		{
 			get { return _rightDead; }
 		}
 	
 		private readonly List<int> _leftLive = new List<int>();
-		[ProtoMember(4, Name=@"leftLive", DataFormat = DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+		[ProtoMember(4, Name=@"leftLive", DataFormat = DataFormat.TwosComplement)]
 		public List<int> leftLive
 		{
 			get { return _leftLive; }
 		}
 	
 		private readonly List<int> _rightLive = new List<int>();
-		[ProtoMember(5, Name=@"rightLive", DataFormat = DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+		[ProtoMember(5, Name=@"rightLive", DataFormat = DataFormat.TwosComplement)]
 		public List<int> rightLive
 		{
 			get { return _rightLive; }

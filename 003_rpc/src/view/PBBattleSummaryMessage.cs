@@ -19,14 +19,14 @@ namespace view
 			set { _leftWin = value; }
 		}
 		private readonly List<int> _leftWarriorDead = new List<int>();
-		[ProtoMember(2, Name=@"leftWarriorDead", DataFormat = DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+		[ProtoMember(2, Name=@"leftWarriorDead", DataFormat = DataFormat.TwosComplement)]
 		public List<int> leftWarriorDead
 		{
 			get { return _leftWarriorDead; }
 		}
 	
 		private readonly List<int> _rightWarriorDead = new List<int>();
-		[ProtoMember(3, Name=@"rightWarriorDead", DataFormat = DataFormat.TwosComplement, Options = MemberSerializationOptions.Packed)]
+		[ProtoMember(3, Name=@"rightWarriorDead", DataFormat = DataFormat.TwosComplement)]
 		public List<int> rightWarriorDead
 		{
 			get { return _rightWarriorDead; }

@@ -552,19 +552,19 @@ namespace view
 		public static void Write(PBViewPVPOpponent.PBGrabProb value, ProtoBuf.ProtoWriter dest)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (value == PBViewPVPOpponent.PBGrabProb.Hit)
+			if (value == PBViewPVPOpponent.PBGrabProb.LEAST)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (value == PBViewPVPOpponent.PBGrabProb.Miss)
+			else if (value == PBViewPVPOpponent.PBGrabProb.EVEN)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (value == PBViewPVPOpponent.PBGrabProb.Mustdodge)
+			else if (value == PBViewPVPOpponent.PBGrabProb.DOMINANCE)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (value == PBViewPVPOpponent.PBGrabProb.HitDmg)
+			else if (value == PBViewPVPOpponent.PBGrabProb.TOTAL_DOMINANCE)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			}
@@ -581,16 +581,16 @@ namespace view
 			switch (num)
 			{
 				case 1:
-					value = PBViewPVPOpponent.PBGrabProb.Hit;
+					value = PBViewPVPOpponent.PBGrabProb.LEAST;
 					break;
 				case 2:
-					value = PBViewPVPOpponent.PBGrabProb.Miss;
+					value = PBViewPVPOpponent.PBGrabProb.EVEN;
 					break;
 				case 3:
-					value = PBViewPVPOpponent.PBGrabProb.Mustdodge;
+					value = PBViewPVPOpponent.PBGrabProb.DOMINANCE;
 					break;
 				case 4:
-					value = PBViewPVPOpponent.PBGrabProb.HitDmg;
+					value = PBViewPVPOpponent.PBGrabProb.TOTAL_DOMINANCE;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(PBViewPVPOpponent.PBGrabProb), num);

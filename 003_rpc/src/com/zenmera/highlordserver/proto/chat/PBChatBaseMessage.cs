@@ -102,40 +102,40 @@ namespace com.zenmera.highlordserver.proto.chat
         {
             
             [ProtoEnum(Name = @"Login", Value = 1)]
-            Login = 1,
+            PBCHAT_AC_LOGIN = 1,
             
             [ProtoEnum(Name = @"Send", Value = 2)]
-            Send = 2,
+            PBCHAT_AC_SEND = 2,
             
             [ProtoEnum(Name = @"BroadCast", Value = 3)]
-            BroadCast = 3,
+            PBCHAT_AC_BROAD_CAST = 3,
             
             [ProtoEnum(Name = @"SendServerMessage", Value = 4)]
-            SendServerMessage = 4,
+            PBCHAT_AC_RESPONSE = 4,
             
             [ProtoEnum(Name = @"RegisterGameServer", Value = 5)]
-            RegisterGameServer = 5,
+            PBCHAT_AC_RE_LOGIN = 5,
             
             [ProtoEnum(Name = @"MessageDownload", Value = 6)]
-            MessageDownload = 6,
+            PBCHAT_AC_MESSAGE_DOWNLOAD = 6,
             
             [ProtoEnum(Name = @"Sync", Value = 7)]
-            Sync = 7,
+            PBCHAT_AC_SYNC = 7,
             
             [ProtoEnum(Name = @"ListServerSessions", Value = 8)]
-            ListServerSessions = 8,
+            PBCHAT_AC_LIST_SERVER_SESSIONS = 8,
             
             [ProtoEnum(Name = @"EnterChat", Value = 9)]
-            EnterChat = 9,
+            PBCHAT_AC_ENTER_CHAT = 9,
             
             [ProtoEnum(Name = @"ExitChat", Value = 10)]
-            ExitChat = 10,
+            PBCHAT_AC_EXIT_CHAT = 10,
             
             [ProtoEnum(Name = @"ServerSend", Value = 11)]
-            ServerSend = 11,
+            PBCHAT_AC_SERVER_SEND = 11,
             
             [ProtoEnum(Name = @"IncrementMsgNum", Value = 12)]
-            IncrementMsgNum = 12
+            PBCHAT_AC_REQ_INCREMENT_MSG_NUM = 12
         }
 
     }

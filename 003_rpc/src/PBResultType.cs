@@ -1,0 +1,7 @@
+namespace rpc
+{
+    [global::ProtoBuf.ProtoContract(Name=@"PBResultType")]
+    public enum PBResultType
+    {
+    }
+}

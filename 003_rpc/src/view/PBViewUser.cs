@@ -1,0 +1,11 @@
+namespace view {
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBViewUser")]
+  public class PBViewUser : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  
+  }
+
+}
