@@ -1,0 +1,320 @@
+using System;
+using ProtoBuf;
+namespace rpc
+{
+  public partial class PBEnlargeCityFightMessageSerializer
+  {
+    public static PBEnlargeCityFightMessage Read(PBEnlargeCityFightMessage instance, ProtoReader reader)
+    {
+      int tag;
+      while ((tag = reader.ReadFieldHeader()) > 0)
+      {
+        switch (tag)
+        {
+          case 1:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBEnlargeCityFightMessage.PBRequest __x = instance.request;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBEnlargeCityFightMessagePBRequestSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBEnlargeCityFightMessage.PBRequest __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.request = __z;
+              continue;
+            }
+          case 2:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBCommonRequest __x = instance.commonRequest;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBCommonRequestSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBCommonRequest __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.commonRequest = __z;
+              continue;
+            }
+          case 3:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBEnlargeCityFightMessage.PBResponse __x = instance.response;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBEnlargeCityFightMessagePBResponseSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBEnlargeCityFightMessage.PBResponse __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.response = __z;
+              continue;
+            }
+          case 4:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBCommonResponse __x = instance.commonResponse;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBCommonResponseSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBCommonResponse __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.commonResponse = __z;
+              continue;
+            }
+          default:
+              if (instance == null)
+              {
+                  instance = new PBEnlargeCityFightMessage();
+                  ProtoReader.NoteObject(instance, reader);
+              }
+              reader.AppendExtensionData(instance);
+              break;
+        }
+      }
+
+      if (instance == null)
+      {
+        instance = new PBEnlargeCityFightMessage();
+        ProtoReader.NoteObject(instance, reader);
+      }
+      return instance;
+    }
+  }
+
+  public partial class PBEnlargeCityFightMessagePBRequestSerializer
+  {
+    public static PBEnlargeCityFightMessage.PBRequest Read(PBEnlargeCityFightMessage.PBRequest instance, ProtoReader reader)
+    {
+      int tag;
+      while ((tag = reader.ReadFieldHeader()) > 0)
+      {
+        switch (tag)
+        {
+          case 1:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBRequest();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              int __value = reader.ReadInt32();
+              if (!Enum.IsDefined(typeof(PBEnlargeCityFightMessage.PBResultType), __value))
+                reader.ThrowEnumException(typeof(PBEnlargeCityFightMessage.PBResultType), __value);
+              instance.type = (PBEnlargeCityFightMessage.PBResultType)__value;
+              continue;
+            }
+          case 2:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBRequest();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              VALRORIO.Data.PlaybackData __x = instance.playback;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = VALRORIO.Data.PlaybackDataSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              VALRORIO.Data.PlaybackData __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.playback = __z;
+              continue;
+            }
+          case 3:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBRequest();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              System.Collections.Generic.List<long> __list = instance.heroLayoutData;
+              if (reader.WireType == WireType.String)
+              {
+                var __xtoken = ProtoReader.StartSubItem(reader);
+                while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                {
+                  __list.Add(reader.ReadInt64());
+                }
+                ProtoReader.EndSubItem(__xtoken, reader);
+              }
+              else
+              {
+                int __field = reader.FieldNumber;
+                do
+                {
+                  __list.Add(reader.ReadInt64());
+                }
+                while (reader.TryReadFieldHeader(__field));
+              }
+              continue;
+            }
+          case 4:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBRequest();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              instance.cityLevel = reader.ReadInt32();
+              continue;
+            }
+          case 5:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBRequest();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              instance.enlargeProgress = reader.ReadInt32();
+              continue;
+            }
+          default:
+              if (instance == null)
+              {
+                  instance = new PBEnlargeCityFightMessage.PBRequest();
+                  ProtoReader.NoteObject(instance, reader);
+              }
+              reader.AppendExtensionData(instance);
+              break;
+        }
+      }
+
+      if (instance == null)
+      {
+        instance = new PBEnlargeCityFightMessage.PBRequest();
+        ProtoReader.NoteObject(instance, reader);
+      }
+      return instance;
+    }
+  }
+
+  public partial class PBEnlargeCityFightMessagePBResponseSerializer
+  {
+    public static PBEnlargeCityFightMessage.PBResponse Read(PBEnlargeCityFightMessage.PBResponse instance, ProtoReader reader)
+    {
+      int tag;
+      while ((tag = reader.ReadFieldHeader()) > 0)
+      {
+        switch (tag)
+        {
+          case 1:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBResponse();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              view.PBBattleSummaryMessage __x = instance.summary;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = view.PBBattleSummaryMessageSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              view.PBBattleSummaryMessage __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.summary = __z;
+              continue;
+            }
+          case 2:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBResponse();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              System.Collections.Generic.List<view.PBViewReward> __list = instance.reward;
+              int __field = reader.FieldNumber;
+              do
+              {
+                var __xtoken = ProtoReader.StartSubItem(reader);
+                __list.Add(view.PBViewRewardSerializer.Read(null, reader));
+                ProtoReader.EndSubItem(__xtoken, reader);
+              }
+              while (reader.TryReadFieldHeader(__field));
+              continue;
+            }
+          case 3:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBResponse();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              VALRORIO.Data.PlaybackData __x = instance.playback;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = VALRORIO.Data.PlaybackDataSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              VALRORIO.Data.PlaybackData __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.playback = __z;
+              continue;
+            }
+          case 4:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBResponse();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              System.Collections.Generic.List<long> __list = instance.heroLevelUp;
+              if (reader.WireType == WireType.String)
+              {
+                var __xtoken = ProtoReader.StartSubItem(reader);
+                while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                {
+                  __list.Add(reader.ReadInt64());
+                }
+                ProtoReader.EndSubItem(__xtoken, reader);
+              }
+              else
+              {
+                int __field = reader.FieldNumber;
+                do
+                {
+                  __list.Add(reader.ReadInt64());
+                }
+                while (reader.TryReadFieldHeader(__field));
+              }
+              continue;
+            }
+          case 5:
+            {
+              if (instance == null)
+              {
+                instance = new PBEnlargeCityFightMessage.PBResponse();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              instance.enlargeSuccess = reader.ReadBoolean();
+              continue;
+            }
+          default:
+              if (instance == null)
+              {
+                  instance = new PBEnlargeCityFightMessage.PBResponse();
+                  ProtoReader.NoteObject(instance, reader);
+              }
+              reader.AppendExtensionData(instance);
+              break;
+        }
+      }
+
+      if (instance == null)
+      {
+        instance = new PBEnlargeCityFightMessage.PBResponse();
+        ProtoReader.NoteObject(instance, reader);
+      }
+      return instance;
+    }
+  }
+}

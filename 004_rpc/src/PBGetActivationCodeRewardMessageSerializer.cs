@@ -1,0 +1,182 @@
+using ProtoBuf;
+namespace rpc
+{
+  public partial class PBGetActivationCodeRewardMessageSerializer
+  {
+    public static PBGetActivationCodeRewardMessage Read(PBGetActivationCodeRewardMessage instance, ProtoReader reader)
+    {
+      int tag;
+      while ((tag = reader.ReadFieldHeader()) > 0)
+      {
+        switch (tag)
+        {
+          case 1:
+            {
+              if (instance == null)
+              {
+                instance = new PBGetActivationCodeRewardMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBGetActivationCodeRewardMessage.PBRequest __x = instance.request;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBGetActivationCodeRewardMessagePBRequestSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBGetActivationCodeRewardMessage.PBRequest __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.request = __z;
+              continue;
+            }
+          case 2:
+            {
+              if (instance == null)
+              {
+                instance = new PBGetActivationCodeRewardMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBCommonRequest __x = instance.commonRequest;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBCommonRequestSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBCommonRequest __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.commonRequest = __z;
+              continue;
+            }
+          case 3:
+            {
+              if (instance == null)
+              {
+                instance = new PBGetActivationCodeRewardMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBGetActivationCodeRewardMessage.PBResponse __x = instance.response;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBGetActivationCodeRewardMessagePBResponseSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBGetActivationCodeRewardMessage.PBResponse __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.response = __z;
+              continue;
+            }
+          case 4:
+            {
+              if (instance == null)
+              {
+                instance = new PBGetActivationCodeRewardMessage();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              PBCommonResponse __x = instance.commonResponse;
+              var __xtoken = ProtoReader.StartSubItem(reader);
+              var __y = PBCommonResponseSerializer.Read(__x, reader);
+              ProtoReader.EndSubItem(__xtoken, reader);
+              PBCommonResponse __z = __y;
+              if (!object.ReferenceEquals(__z, null))
+                instance.commonResponse = __z;
+              continue;
+            }
+          default:
+              if (instance == null)
+              {
+                  instance = new PBGetActivationCodeRewardMessage();
+                  ProtoReader.NoteObject(instance, reader);
+              }
+              reader.AppendExtensionData(instance);
+              break;
+        }
+      }
+
+      if (instance == null)
+      {
+        instance = new PBGetActivationCodeRewardMessage();
+        ProtoReader.NoteObject(instance, reader);
+      }
+      return instance;
+    }
+  }
+
+  public partial class PBGetActivationCodeRewardMessagePBRequestSerializer
+  {
+    public static PBGetActivationCodeRewardMessage.PBRequest Read(PBGetActivationCodeRewardMessage.PBRequest instance, ProtoReader reader)
+    {
+      int tag;
+      while ((tag = reader.ReadFieldHeader()) > 0)
+      {
+        switch (tag)
+        {
+          case 1:
+            {
+              if (instance == null)
+              {
+                instance = new PBGetActivationCodeRewardMessage.PBRequest();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              instance.actCode = reader.ReadString();
+              continue;
+            }
+          default:
+              if (instance == null)
+              {
+                  instance = new PBGetActivationCodeRewardMessage.PBRequest();
+                  ProtoReader.NoteObject(instance, reader);
+              }
+              reader.AppendExtensionData(instance);
+              break;
+        }
+      }
+
+      if (instance == null)
+      {
+        instance = new PBGetActivationCodeRewardMessage.PBRequest();
+        ProtoReader.NoteObject(instance, reader);
+      }
+      return instance;
+    }
+  }
+
+  public partial class PBGetActivationCodeRewardMessagePBResponseSerializer
+  {
+    public static PBGetActivationCodeRewardMessage.PBResponse Read(PBGetActivationCodeRewardMessage.PBResponse instance, ProtoReader reader)
+    {
+      int tag;
+      while ((tag = reader.ReadFieldHeader()) > 0)
+      {
+        switch (tag)
+        {
+          case 1:
+            {
+              if (instance == null)
+              {
+                instance = new PBGetActivationCodeRewardMessage.PBResponse();
+                ProtoReader.NoteObject(instance, reader);
+              }
+              System.Collections.Generic.List<view.PBViewReward> __list = instance.reward;
+              int __field = reader.FieldNumber;
+              do
+              {
+                var __xtoken = ProtoReader.StartSubItem(reader);
+                __list.Add(view.PBViewRewardSerializer.Read(null, reader));
+                ProtoReader.EndSubItem(__xtoken, reader);
+              }
+              while (reader.TryReadFieldHeader(__field));
+              continue;
+            }
+          default:
+              if (instance == null)
+              {
+                  instance = new PBGetActivationCodeRewardMessage.PBResponse();
+                  ProtoReader.NoteObject(instance, reader);
+              }
+              reader.AppendExtensionData(instance);
+              break;
+        }
+      }
+
+      if (instance == null)
+      {
+        instance = new PBGetActivationCodeRewardMessage.PBResponse();
+        ProtoReader.NoteObject(instance, reader);
+      }
+      return instance;
+    }
+  }
+}
